@@ -204,7 +204,9 @@ namespace Intermec.DataCollection2 {
                     else if (bclasthResult == -1050673129) { bcmessage += " COM Interface error code: REBOOT_REQUIRED (" + bclasthResult.ToString("X") + ")"; }
                     else { bcmessage += "Exception in ADC COM Interface error code: (" + bclasthResult.ToString("X") + ")"; }
                     
-                    throw new BarcodeReaderException(bclasthResult, bcmessage);
+                    BarcodeReaderException bcException = new BarcodeReaderException(bclasthResult, bcmessage);
+                    bcmessage = null;
+                    throw bcException;
                 }
             } 
         }        

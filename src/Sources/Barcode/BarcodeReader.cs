@@ -189,6 +189,7 @@ namespace Intermec.DataCollection2
 				}
 				Symbology = new CSymbology(bcrInstanceHandle);
 				SymbologyOptions = new CSymbologyOptions(bcrInstanceHandle);
+				bcrFormsCtrl.CreateControl();
 
 				BarcodeWorkerThread = new Thread(new ThreadStart(GetBarcodeData));
 				BarcodeWorkerThread.IsBackground = true;
@@ -254,7 +255,7 @@ protected override void Dispose(bool disposing)
 		//Destructor
 		~BarcodeReader()
 		{
-			if (!barCalledDispose)
+			if (!barCalledDispose && SuccessOpen)
 			{
 				this.Dispose();
 			}
@@ -707,7 +708,7 @@ protected override void Dispose(bool disposing)
 
 				if (glReturn != 0)
 				{
-					MyHelper.message = "Failed on get ViewFinderEnable. ";
+					MyHelper.bcmessage = "Failed on get ViewFinderEnable. ";
 					MyHelper.BCResult = glReturn;
 				}
 
@@ -742,7 +743,7 @@ protected override void Dispose(bool disposing)
 				glReturn = DllImportWrapper.ITCSCAN_SetViewFinderAttribute(bcrInstanceHandle, (int)ViewFinderAtrributeID.Enable, pInBuffer);
 				if (glReturn != 0)
 				{
-					MyHelper.message = "Failed on set ViewFinderEnable";
+					MyHelper.bcmessage = "Failed on set ViewFinderEnable";
 					MyHelper.BCResult = glReturn;
 				}
 			}
@@ -787,7 +788,7 @@ protected override void Dispose(bool disposing)
 			glReturn = DllImportWrapper.ITCSCAN_SetViewFinderAttribute(bcrInstanceHandle, (int)ViewFinderAtrributeID.Coordinate, pInBuffer);
 			if (glReturn != 0)
 			{
-				MyHelper.message = "Failed on SetViewFinderCoordinates.";
+				MyHelper.bcmessage = "Failed on SetViewFinderCoordinates.";
 				MyHelper.BCResult = glReturn;
 			}
 		}
@@ -818,7 +819,7 @@ protected override void Dispose(bool disposing)
 
 			if (glReturn != 0)
 			{
-				MyHelper.message = "Failed on get GetViewFinderCoordinates.";
+				MyHelper.bcmessage = "Failed on get GetViewFinderCoordinates.";
 				MyHelper.BCResult = glReturn;
 			}
 
@@ -853,7 +854,7 @@ protected override void Dispose(bool disposing)
 					(int)inputButtonID, (int)inputButtonActionType);
 			if (glReturn != 0)
 			{
-				MyHelper.message = "Failed on SetButtonAction with CKeypad.SetButtonAction().";
+				MyHelper.bcmessage = "Failed on SetButtonAction with CKeypad.SetButtonAction().";
 				MyHelper.BCResult = glReturn;
 			}
 		}
@@ -875,7 +876,7 @@ protected override void Dispose(bool disposing)
 			glReturn = DllImportWrapper.ITCSCAN_GetDeviceButtonAction((int)inputButtonId, ref retValue);
 			if (glReturn != 0)
 			{
-				MyHelper.message = "Failed on GetButtonAction with CKeypad.GetButtonAction().";
+				MyHelper.bcmessage = "Failed on GetButtonAction with CKeypad.GetButtonAction().";
 				MyHelper.BCResult = glReturn;
 				return;
 			}
@@ -935,7 +936,7 @@ protected override void Dispose(bool disposing)
 			// Test value
 			if ((portState > 3) || (portState < 1))
 			{
-				MyHelper.TestValues(portID, 1, 3, "SetPortState");
+				MyHelper.TestValues(portState, 1, 3, "SetPortState");
 			}
 			int retResult = DllImportWrapper.ITCSCAN_SetPortState(bcrInstanceHandle, portID, portState);
 			MyHelper.BCResult = retResult;

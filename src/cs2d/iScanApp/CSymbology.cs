@@ -1,5 +1,6 @@
 using System;
 using System.Text;
+using DecodeSession = Intermec.DataCollection2;
 
 namespace Intermec.DataCollection2
 {
@@ -59,6 +60,7 @@ namespace Intermec.DataCollection2
         public CSymbology.CJapanPost JapanPost;
         public CSymbology.CDutchPost DutchPost;
         public CSymbology.CSwedenPost SwedenPost;
+        public CSymbology.CKOREANPOST KoreanPost;
         public CSymbology.CInfomail Infomail;
         public CSymbology.CIntelligentMail IntelligentMail;
         public CSymbology.CCodabar Codabar;
@@ -105,6 +107,7 @@ namespace Intermec.DataCollection2
             this.JapanPost = new CJapanPost(bcHandle);
             this.DutchPost = new CDutchPost(bcHandle);
             this.SwedenPost = new CSwedenPost(bcHandle);
+            this.KoreanPost = new CKOREANPOST(bcHandle);
             this.Infomail = new CInfomail(bcHandle);
             this.IntelligentMail = new CIntelligentMail(bcHandle);
             this.Codabar = new CCodabar(bcHandle);

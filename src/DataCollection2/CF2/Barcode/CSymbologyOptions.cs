@@ -251,7 +251,7 @@ namespace Intermec.DataCollection2
 				get
 				{
 					string strValue = string.Empty;
-					CSymbology.GetCodeMarkValue(MulticodeHandle, (int)GID.Multicode, (int)FID.CodeMark, ref strValue);
+					CSymbology.GetCodeMarkValue(MulticodeHandle, (int)GID.Multicode, (int)FID.CodeMark, out strValue);
 					return strValue;
 				}
 				set
