@@ -37,7 +37,7 @@
 #define MAX_MESSAGES 64
 #define MAX_LABEL 8192
 #define MAX_SETTINGS 1024
-#define MAX_SETTING_BYTES 260
+#define MAX_SETTING_BYTES 200	/* ReadConfigInfoString reads into 200 bytes, giving no size */
 #define MAX_TEXT 256
 #define NUM_PORTS 3
 #define NUM_ATTRIBUTES 32
