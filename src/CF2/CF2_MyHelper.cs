@@ -153,7 +153,9 @@ namespace Intermec.DataCollection2 {
                     else if (_lasthResult == -1050673129) { message += " COM Interface error code: REBOOT_REQUIRED (" + _lasthResult.ToString("X") + ")"; }
                     else { message += "Exception in ImagerCapture COM Interface error code: (" + _lasthResult.ToString("X") + ")"; }
 
-                    throw new ImagerCaptureException(_lasthResult, message);
+                    ImagerCaptureException imgException = new ImagerCaptureException(_lasthResult, message);
+                    message = null;
+                    throw imgException;
                 }
             }
         }         
@@ -189,7 +191,7 @@ namespace Intermec.DataCollection2 {
                     else if (bclasthResult == -1050673147) { bcmessage += " COM Interface error code: CANNOT_SET_ATTRIBUTE: (" + bclasthResult.ToString("X") + ")"; }
                     else if (bclasthResult == -1056702394) { bcmessage += " COM Interface error code: READ_CANCELLED (" + bclasthResult.ToString("X") + ")"; }
                     else if (bclasthResult == -1056702437) { bcmessage += " COM Interface error code: RESPONSE_TOO_BIG (" + bclasthResult.ToString("X") + ")"; }
-                    else if (bclasthResult == -1050673144) { bcmessage += " COM Interface error code: CONNECTED_TO_DEVICE (" + bclasthResult.ToString("X") + ")"; }
+                    else if (bclasthResult == -1050673144) { bcmessage += " COM Interface error code: NOT_CONNECTED_TO_DEVICE (" + bclasthResult.ToString("X") + ")"; }
                     else if (bclasthResult == -1050673143) { bcmessage += " COM Interface error code: WRONG_SEQUENCE (" + bclasthResult.ToString("X") + ")"; }
                     else if (bclasthResult == -1050673141) { bcmessage += " COM Interface error code: INVALID_PARAM (" + bclasthResult.ToString("X") + ")"; }
                     else if (bclasthResult == -1050673140) { bcmessage += " COM Interface error code: PORT_RESOURCE_NOT_AVAILABLE (" + bclasthResult.ToString("X") + ")"; }

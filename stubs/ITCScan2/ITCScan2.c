@@ -37,7 +37,7 @@
 #define MAX_MESSAGES 64
 #define MAX_LABEL 8192
 #define MAX_SETTINGS 1024
-#define MAX_SETTING_BYTES 200	/* ReadConfigInfoString reads into 200 bytes, giving no size */
+#define MAX_SETTING_BYTES 200	/* ReadConfigInfoString reads into 200 bytes */
 #define MAX_TEXT 256
 #define NUM_PORTS 3
 #define NUM_ATTRIBUTES 32
@@ -429,19 +429,19 @@ int ITCSCAN_GetConfigInfo(int handle, const unsigned char *command, int size,
 	struct setting *s;
 	int n;
 
-	if (size < 2)
+	if (size < 2 || *retBufferSize < 2)
 		return E_INVALID_PARAM;
 	pthread_mutex_lock(&lock);
 	s = findSetting(command[0], command[1], 0);
 	if (s != NULL) {
 		n = s->length;
-		if (*retBufferSize > 0 && n > *retBufferSize) {
+		if (n > *retBufferSize) {
 			pthread_mutex_unlock(&lock);
 			return E_BUFFEROVERRUN;
 		}
 		memcpy(retBuffer, s->bytes, n);
 	} else {
-		n = *retBufferSize > 0 ? *retBufferSize : 4;
+		n = *retBufferSize;
 		memset(retBuffer, 0, n);
 		retBuffer[0] = command[0];
 		retBuffer[1] = command[1];

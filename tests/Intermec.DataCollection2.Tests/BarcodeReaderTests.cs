@@ -50,6 +50,15 @@ namespace Intermec.DataCollection2.Tests
 			reader = new BarcodeReader(new Control(), "All", 2048);
 			Assert.Equal(3, reader.NumgerOfPort);
 			Assert.Equal(3, reader.PortInfoArray.Length);
+
+			// A second Dispose frees no other place, and a using block frees its own.
+			reader.Dispose();
+			reader.Dispose();
+			using (BarcodeReader first = new BarcodeReader())
+			{
+				Assert.Equal(-100, Refused(delegate { new BarcodeReader("External"); }).ErrorValue);
+			}
+			reader = new BarcodeReader();
 		}
 
 		[Fact]
@@ -228,6 +237,7 @@ namespace Intermec.DataCollection2.Tests
 			Assert.Equal("External Scanner", reader.PortInfoArray[1].PortName);
 			Assert.Equal("Color Camera", reader.PortInfoArray[2].PortDeviceType);
 			Assert.Equal("Enabled", reader.PortInfoArray[2].PortStateName);
+			Assert.Equal("Invalid port buffer size.", Refused(delegate { reader.GetPortInfo(new BarcodeReader.PortInfo[2]); }).Message);
 
 			int portId = 0;
 			Assert.Equal(0, reader.GetFirstPortID(ref portId));

@@ -14,7 +14,7 @@ namespace Intermec.DataCollection2
 	public delegate void BarcodeReadErrorEventHandler(object sender, BarcodeReadErrorEventArgs breErr);
 	#endregion Delegate
 
-	public class BarcodeReader : Component
+	public class BarcodeReader : Component, IDisposable
 	{
 		#region Constants
 		internal const string INTERNAL = "Internal";
@@ -224,7 +224,9 @@ namespace Intermec.DataCollection2
 			SymbologyOptions = null;
 			CurrentScanName = null;
 			bcrInstanceHandle = 0;
-			numberOfBarcodeInstance--;
+			if (SuccessOpen)
+				numberOfBarcodeInstance--;
+			SuccessOpen = false;
 			if (bcrFormsCtrl != null)
 			{
 				bcrFormsCtrl = null;
@@ -899,7 +901,7 @@ protected override void Dispose(bool disposing)
 
 			// get num ports
 			MyHelper.BCResult = DllImportWrapper.ITCSCAN_GetNumPorts(bcrInstanceHandle, ref numOfPorts);
-			if (numOfPorts > PortInfoArray.Length)
+			if (numOfPorts > myPortInfo.Length)
 			{
 				MyHelper.BCResult = ITCSCAN_E_INITNOTPERFORMED;
 			}
@@ -1091,7 +1093,7 @@ protected override void Dispose(bool disposing)
 			int cmdSize = 2;
 			byte [] cmd = new byte[cmdSize];
 			byte []  tempBuffer = new byte[200];
-			int  iSize = -1;
+			int  iSize = tempBuffer.Length;
 			cmd[0] = GID;
 			cmd[1] = FID;
 			MyHelper.BCResult = DllImportWrapper.ITCSCAN_GetConfigInfo(pHandle, cmd, cmdSize, tempBuffer, ref iSize);
