@@ -2,7 +2,7 @@
  * Stand-in for ITCScan2.DLL, the handheld device's scanner driver.
  *
  * No scanner device or driver exists on this machine. This file gives the
- * ITCSCAN_ functions that Intermec.DataCollection2 calls (src/DC/CS/DllImportWrapper.cs)
+ * ITCSCAN_ functions that Intermec.DataCollection2 calls (src/DllImportWrapper.cs)
  * a plain device to talk to:
  * - the scanner's input is the text file named by ITCSCAN_LABELS, read from its
  *   start at Open and followed as lines are appended; one line is one trigger pull:
