@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using DecodeSession = Intermec.DataCollection2;
 
 namespace Intermec.DataCollection2
 {
@@ -94,7 +93,7 @@ namespace Intermec.DataCollection2
         /// <summary>
         /// Construct a CSymbology object for symbology configuration
         /// </summary>
-        /// <param name="bcHandle">BarcodeHandle parameter of the DecodeSession</param>
+        /// <param name="bcHandle">BarcodeHandle parameter of the BarcodeReader</param>
         public CSymbology(int bcHandle)
         {
             symbologyHandle = bcHandle;
@@ -186,7 +185,7 @@ namespace Intermec.DataCollection2
             {
                 cbvalue = Encoding.ASCII.GetBytes (inValue );
             }
-            DecodeSession.BarcodeReader.WriteConfigInfo(pHandle, GID, FID, cbvalue [0]);
+            BarcodeReader.WriteConfigInfo(pHandle, GID, FID, cbvalue [0]);
         }
 
         /// <summary>
@@ -201,7 +200,7 @@ namespace Intermec.DataCollection2
             int retByteCount = 10;
             byte[] retByteValue = new byte[retByteCount];
 
-            DecodeSession.BarcodeReader.ReadConfigInfo(pHandle, GID, FID, retByteValue, ref retByteCount);
+            BarcodeReader.ReadConfigInfo(pHandle, GID, FID, retByteValue, ref retByteCount);
             retStringValue = Encoding.ASCII.GetString(retByteValue, 2, 1);
         }
 
@@ -252,12 +251,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(PostnetHandle, (byte)GID.Postnet, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(PostnetHandle, (byte)GID.Postnet, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(PostnetHandle, (byte)GID.Postnet, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(PostnetHandle, (byte)GID.Postnet, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -274,12 +273,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(PostnetHandle, (byte)GID.Postnet, (byte)FID.CheckDigitTransmission, ref retValue);
+                    BarcodeReader.ReadConfigInfo(PostnetHandle, (byte)GID.Postnet, (byte)FID.CheckDigitTransmission, ref retValue);
                     return (ETransmitCheckDigit)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(PostnetHandle, (byte)GID.Postnet, (byte)FID.CheckDigitTransmission,
+                    BarcodeReader.WriteConfigInfo(PostnetHandle, (byte)GID.Postnet, (byte)FID.CheckDigitTransmission,
                               (byte)value);
                 }
             }
@@ -293,12 +292,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(PostnetHandle, (byte)GID.Postnet, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(PostnetHandle, (byte)GID.Postnet, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(PostnetHandle, (byte)GID.Postnet, (byte)FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(PostnetHandle, (byte)GID.Postnet, (byte)FID.UDSI, value);
                 }
             }
 
@@ -360,12 +359,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(PlanetHandle, (byte)GID.Planet, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(PlanetHandle, (byte)GID.Planet, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(PlanetHandle, (byte)GID.Planet, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(PlanetHandle, (byte)GID.Planet, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -382,12 +381,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(PlanetHandle, (byte)GID.Planet, (byte)FID.CheckDigitTransmission, ref retValue);
+                    BarcodeReader.ReadConfigInfo(PlanetHandle, (byte)GID.Planet, (byte)FID.CheckDigitTransmission, ref retValue);
                     return (ETransmitCheckDigit)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(PlanetHandle, (byte)GID.Planet, (byte)FID.CheckDigitTransmission,
+                    BarcodeReader.WriteConfigInfo(PlanetHandle, (byte)GID.Planet, (byte)FID.CheckDigitTransmission,
                               (byte)value);
                 }
             }
@@ -401,12 +400,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(PlanetHandle, (byte)GID.Planet, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(PlanetHandle, (byte)GID.Planet, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(PlanetHandle, (byte)GID.Planet, (byte)FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(PlanetHandle, (byte)GID.Planet, (byte)FID.UDSI, value);
                 }
             }
 
@@ -472,12 +471,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(bpoHandle, (byte)GID.BPO, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(bpoHandle, (byte)GID.BPO, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(bpoHandle, (byte)GID.BPO, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(bpoHandle, (byte)GID.BPO, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -494,12 +493,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(bpoHandle, (byte)GID.BPO, (byte)FID.CheckDigitTransmission, ref retValue);
+                    BarcodeReader.ReadConfigInfo(bpoHandle, (byte)GID.BPO, (byte)FID.CheckDigitTransmission, ref retValue);
                     return (ETransmitCheckDigit)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(bpoHandle, (byte)GID.BPO, (byte)FID.CheckDigitTransmission,
+                    BarcodeReader.WriteConfigInfo(bpoHandle, (byte)GID.BPO, (byte)FID.CheckDigitTransmission,
                               (byte)value);
                 }
             }
@@ -513,12 +512,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(bpoHandle, (byte)GID.BPO, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(bpoHandle, (byte)GID.BPO, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(bpoHandle, (byte)GID.BPO, (byte)FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(bpoHandle, (byte)GID.BPO, (byte)FID.UDSI, value);
                 }
             }
 
@@ -577,12 +576,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(canadaPostHandle, (byte)GID.CanadaPost, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(canadaPostHandle, (byte)GID.CanadaPost, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(canadaPostHandle, (byte)GID.CanadaPost, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(canadaPostHandle, (byte)GID.CanadaPost, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -596,12 +595,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(canadaPostHandle, (byte)GID.CanadaPost, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(canadaPostHandle, (byte)GID.CanadaPost, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(canadaPostHandle, (byte)GID.CanadaPost, (byte)FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(canadaPostHandle, (byte)GID.CanadaPost, (byte)FID.UDSI, value);
                 }
             }
 
@@ -657,12 +656,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(australianPostHandle, (byte)GID.AustralianPost, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(australianPostHandle, (byte)GID.AustralianPost, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(australianPostHandle, (byte)GID.AustralianPost, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(australianPostHandle, (byte)GID.AustralianPost, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -676,12 +675,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(australianPostHandle, (byte)GID.AustralianPost, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(australianPostHandle, (byte)GID.AustralianPost, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(australianPostHandle, (byte)GID.AustralianPost, (byte)FID.UDSI,
+                    BarcodeReader.WriteConfigInfoString(australianPostHandle, (byte)GID.AustralianPost, (byte)FID.UDSI,
                                              value);
                 }
             }
@@ -747,12 +746,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(JapanPostHandle, (byte)GID.JapanPost, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(JapanPostHandle, (byte)GID.JapanPost, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(JapanPostHandle, (byte)GID.JapanPost, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(JapanPostHandle, (byte)GID.JapanPost, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -769,12 +768,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(JapanPostHandle, (byte)GID.JapanPost, (byte)FID.CheckDigitTransmission, ref retValue);
+                    BarcodeReader.ReadConfigInfo(JapanPostHandle, (byte)GID.JapanPost, (byte)FID.CheckDigitTransmission, ref retValue);
                     return (ETransmitCheckDigit)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(JapanPostHandle, (byte)GID.JapanPost, (byte)FID.CheckDigitTransmission,
+                    BarcodeReader.WriteConfigInfo(JapanPostHandle, (byte)GID.JapanPost, (byte)FID.CheckDigitTransmission,
                               (byte)value);
                 }
             }
@@ -788,12 +787,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(JapanPostHandle, (byte)GID.JapanPost, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(JapanPostHandle, (byte)GID.JapanPost, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(JapanPostHandle, (byte)GID.JapanPost, (byte)FID.UDSI,
+                    BarcodeReader.WriteConfigInfoString(JapanPostHandle, (byte)GID.JapanPost, (byte)FID.UDSI,
                                              value);
                 }
             }
@@ -853,12 +852,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(DutchPostHandle, (byte)GID.DutchPost, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(DutchPostHandle, (byte)GID.DutchPost, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(DutchPostHandle, (byte)GID.DutchPost, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(DutchPostHandle, (byte)GID.DutchPost, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -873,12 +872,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(DutchPostHandle, (byte)GID.DutchPost, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(DutchPostHandle, (byte)GID.DutchPost, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(DutchPostHandle, (byte)GID.DutchPost, (byte)FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(DutchPostHandle, (byte)GID.DutchPost, (byte)FID.UDSI, value);
                 }
             }
 
@@ -935,12 +934,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(SwedenPostHandle, (byte)GID.SwedenPost, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(SwedenPostHandle, (byte)GID.SwedenPost, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(SwedenPostHandle, (byte)GID.SwedenPost, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(SwedenPostHandle, (byte)GID.SwedenPost, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -971,12 +970,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(SwedenPostHandle, (byte)GID.SwedenPost, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(SwedenPostHandle, (byte)GID.SwedenPost, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(SwedenPostHandle, (byte)GID.SwedenPost, (byte)FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(SwedenPostHandle, (byte)GID.SwedenPost, (byte)FID.UDSI, value);
                 }
             }
 
@@ -1029,12 +1028,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(KoreanPostHandle, (byte)GID.KoreanPost, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(KoreanPostHandle, (byte)GID.KoreanPost, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(KoreanPostHandle, (byte)GID.KoreanPost, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(KoreanPostHandle, (byte)GID.KoreanPost, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -1061,12 +1060,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(KoreanPostHandle, (byte)GID.KoreanPost, (byte)FID.LengthMode, ref retValue);
+                    BarcodeReader.ReadConfigInfo(KoreanPostHandle, (byte)GID.KoreanPost, (byte)FID.LengthMode, ref retValue);
                     return (ELengthMode)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(KoreanPostHandle, (byte)GID.KoreanPost, (byte)FID.LengthMode,
+                    BarcodeReader.WriteConfigInfo(KoreanPostHandle, (byte)GID.KoreanPost, (byte)FID.LengthMode,
                               (byte)value);
                 }
             }
@@ -1079,12 +1078,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(KoreanPostHandle, (byte)GID.KoreanPost, (byte)FID.LengthL1, ref retValue);
+                    BarcodeReader.ReadConfigInfo(KoreanPostHandle, (byte)GID.KoreanPost, (byte)FID.LengthL1, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(KoreanPostHandle, (byte)GID.KoreanPost, (byte)FID.LengthL1,
+                    BarcodeReader.WriteConfigInfo(KoreanPostHandle, (byte)GID.KoreanPost, (byte)FID.LengthL1,
                               (byte)value);
                 }
             }
@@ -1097,12 +1096,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retbytevalue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(KoreanPostHandle, (byte)GID.KoreanPost, (byte)FID.LengthL2, ref retbytevalue);
+                    BarcodeReader.ReadConfigInfo(KoreanPostHandle, (byte)GID.KoreanPost, (byte)FID.LengthL2, ref retbytevalue);
                     return (int)retbytevalue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(KoreanPostHandle, (byte)GID.KoreanPost, (byte)FID.LengthL2,
+                    BarcodeReader.WriteConfigInfo(KoreanPostHandle, (byte)GID.KoreanPost, (byte)FID.LengthL2,
                               (byte)value);
                 }
             }
@@ -1115,12 +1114,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(KoreanPostHandle, (byte)GID.KoreanPost, (byte)CSymbology.CKOREANPOST.FID.LengthL3, ref retValue);
+                    BarcodeReader.ReadConfigInfo(KoreanPostHandle, (byte)GID.KoreanPost, (byte)FID.LengthL3, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(KoreanPostHandle, (byte)GID.KoreanPost, (byte)CSymbology.CKOREANPOST.FID.LengthL3,
+                    BarcodeReader.WriteConfigInfo(KoreanPostHandle, (byte)GID.KoreanPost, (byte)FID.LengthL3,
                               (byte)value);
                 }
             }
@@ -1134,12 +1133,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(KoreanPostHandle, (byte)GID.KoreanPost, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(KoreanPostHandle, (byte)GID.KoreanPost, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(KoreanPostHandle, (byte)GID.KoreanPost, (byte)FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(KoreanPostHandle, (byte)GID.KoreanPost, (byte)FID.UDSI, value);
                 }
             }
 
@@ -1180,12 +1179,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(InfomailHandle, (byte)GID.Infomail, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(InfomailHandle, (byte)GID.Infomail, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(InfomailHandle, (byte)GID.Infomail, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(InfomailHandle, (byte)GID.Infomail, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -1216,12 +1215,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(InfomailHandle, (byte)GID.Infomail, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(InfomailHandle, (byte)GID.Infomail, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(InfomailHandle, (byte)GID.Infomail, (byte)FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(InfomailHandle, (byte)GID.Infomail, (byte)FID.UDSI, value);
                 }
             }
 
@@ -1262,12 +1261,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(IntelligentMailHandle, (byte)GID.IntelligentMail, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(IntelligentMailHandle, (byte)GID.IntelligentMail, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(IntelligentMailHandle, (byte)GID.IntelligentMail, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(IntelligentMailHandle, (byte)GID.IntelligentMail, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -1298,12 +1297,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(IntelligentMailHandle, (byte)GID.IntelligentMail, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(IntelligentMailHandle, (byte)GID.IntelligentMail, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(IntelligentMailHandle, (byte)GID.IntelligentMail, (byte)FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(IntelligentMailHandle, (byte)GID.IntelligentMail, (byte)FID.UDSI, value);
                 }
             }
 
@@ -1403,12 +1402,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -1438,12 +1437,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.CheckDigitVerification, ref retValue);
+                    BarcodeReader.ReadConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.CheckDigitVerification, ref retValue);
                     return (EVerifyCheckDigit)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.CheckDigitVerification,
+                    BarcodeReader.WriteConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.CheckDigitVerification,
                               (byte)value);
                 }
             }
@@ -1456,12 +1455,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.LengthL1, ref retValue);
+                    BarcodeReader.ReadConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.LengthL1, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.LengthL1,
+                    BarcodeReader.WriteConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.LengthL1,
                               (byte)value);
                 }
             }
@@ -1474,12 +1473,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.LengthL2, ref retValue);
+                    BarcodeReader.ReadConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.LengthL2, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.LengthL2,
+                    BarcodeReader.WriteConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.LengthL2,
                               (byte)value);
                 }
             }
@@ -1492,12 +1491,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.LengthL3, ref retValue);
+                    BarcodeReader.ReadConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.LengthL3, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.LengthL3,
+                    BarcodeReader.WriteConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.LengthL3,
                               (byte)value);
                 }
             }
@@ -1515,12 +1514,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.LengthMode, ref retValue);
+                    BarcodeReader.ReadConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.LengthMode, ref retValue);
                     return (ELengthMode)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.LengthMode,
+                    BarcodeReader.WriteConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.LengthMode,
                               (byte)value);
                 }
             }
@@ -1533,12 +1532,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.CheckDigitTransmission, ref retValue);
+                    BarcodeReader.ReadConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.CheckDigitTransmission, ref retValue);
                     return (ETransmitCheckDigit)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.CheckDigitTransmission,
+                    BarcodeReader.WriteConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.CheckDigitTransmission,
                               (byte)value);
                 }
             }
@@ -1551,12 +1550,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.StartStopTransmission, ref retValue);
+                    BarcodeReader.ReadConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.StartStopTransmission, ref retValue);
                     return (EStartStopTransmit)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.StartStopTransmission,
+                    BarcodeReader.WriteConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.StartStopTransmission,
                               (byte)value);
                 }
             }
@@ -1569,12 +1568,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.CLSILibrarySystem, ref retValue);
+                    BarcodeReader.ReadConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.CLSILibrarySystem, ref retValue);
                     return (EClsiLibrarySystem)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.CLSILibrarySystem,
+                    BarcodeReader.WriteConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.CLSILibrarySystem,
                               (byte)value);
                 }
             }
@@ -1587,12 +1586,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.Concatenation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.Concatenation, ref retValue);
                     return (EConcatenation)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.Concatenation,
+                    BarcodeReader.WriteConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.Concatenation,
                               (byte)value);
                 }
             }
@@ -1605,12 +1604,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.ConcatenationMode, ref retValue);
+                    BarcodeReader.ReadConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.ConcatenationMode, ref retValue);
                     return (EConcatenationMode)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.ConcatenationMode,
+                    BarcodeReader.WriteConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.ConcatenationMode,
                               (byte)value);
                 }
             }
@@ -1624,12 +1623,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(CodabarHandle, (byte)GID.Codabar, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(CodabarHandle, (byte)GID.Codabar, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(CodabarHandle, (byte)GID.Codabar, (byte)FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(CodabarHandle, (byte)GID.Codabar, (byte)FID.UDSI, value);
                 }
             }
         }
@@ -1680,12 +1679,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code93Handle, (byte)GID.Code93, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code93Handle, (byte)GID.Code93, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code93Handle, (byte)GID.Code93, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(Code93Handle, (byte)GID.Code93, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -1715,12 +1714,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code93Handle, (byte)GID.Code93, (byte)FID.LengthL1, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code93Handle, (byte)GID.Code93, (byte)FID.LengthL1, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code93Handle, (byte)GID.Code93, (byte)FID.LengthL1,
+                    BarcodeReader.WriteConfigInfo(Code93Handle, (byte)GID.Code93, (byte)FID.LengthL1,
                               (byte)value);
                 }
             }
@@ -1733,12 +1732,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code93Handle, (byte)GID.Code93, (byte)FID.LengthL2, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code93Handle, (byte)GID.Code93, (byte)FID.LengthL2, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code93Handle, (byte)GID.Code93, (byte)FID.LengthL2,
+                    BarcodeReader.WriteConfigInfo(Code93Handle, (byte)GID.Code93, (byte)FID.LengthL2,
                               (byte)value);
                 }
             }
@@ -1751,12 +1750,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code93Handle, (byte)GID.Code93, (byte)FID.LengthL3, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code93Handle, (byte)GID.Code93, (byte)FID.LengthL3, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code93Handle, (byte)GID.Code93, (byte)FID.LengthL3,
+                    BarcodeReader.WriteConfigInfo(Code93Handle, (byte)GID.Code93, (byte)FID.LengthL3,
                               (byte)value);
                 }
             }
@@ -1774,12 +1773,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code93Handle, (byte)GID.Code93, (byte)FID.LengthMode, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code93Handle, (byte)GID.Code93, (byte)FID.LengthMode, ref retValue);
                     return (ELengthMode)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code93Handle, (byte)GID.Code93, (byte)FID.LengthMode,
+                    BarcodeReader.WriteConfigInfo(Code93Handle, (byte)GID.Code93, (byte)FID.LengthMode,
                               (byte)value);
                 }
             }
@@ -1793,12 +1792,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(Code93Handle, (byte)GID.Code93, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(Code93Handle, (byte)GID.Code93, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(Code93Handle, (byte)GID.Code93, (byte)FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(Code93Handle, (byte)GID.Code93, (byte)FID.UDSI, value);
                 }
             }
         }
@@ -1914,12 +1913,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -1937,12 +1936,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.FullASCIIConversion, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.FullASCIIConversion, ref retValue);
                     return (EFullAsciiConversion)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.FullASCIIConversion,
+                    BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.FullASCIIConversion,
                               (byte)value);
                 }
             }
@@ -1960,12 +1959,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.TriopticStartStopTransmission, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.TriopticStartStopTransmission, ref retValue);
                     return (EStartStopTransmission)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.TriopticStartStopTransmission,
+                    BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.TriopticStartStopTransmission,
                               (byte)value);
                 }
             }
@@ -1978,12 +1977,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.AcceptedStartCharacter, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.AcceptedStartCharacter, ref retValue);
                     return (EStartCharacter)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.AcceptedStartCharacter,
+                    BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.AcceptedStartCharacter,
                               (byte)value);
                 }
             }
@@ -1996,12 +1995,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.CheckDigitVerification, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.CheckDigitVerification, ref retValue);
                     return (EVerifyCheckDigit)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)CSymbology.CCode39.FID.CheckDigitVerification,
+                    BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.CheckDigitVerification,
                               (byte)value);
                 }
             }
@@ -2015,12 +2014,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.CheckDigitTransmission, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.CheckDigitTransmission, ref retValue);
                     return (ETransmitCheckDigit)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)CSymbology.CCode39.FID.CheckDigitTransmission,
+                    BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.CheckDigitTransmission,
                               (byte)value);
                 }
             }
@@ -2033,12 +2032,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.ReadingRange, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.ReadingRange, ref retValue);
                     return (EReadingRange)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)CSymbology.CCode39.FID.ReadingRange,
+                    BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.ReadingRange,
                               (byte)value);
                 }
             }
@@ -2055,12 +2054,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.Unconventional, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.Unconventional, ref retValue);
                     return (EUnconventionalCode39)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)CSymbology.CCode39.FID.Unconventional,
+                    BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.Unconventional,
                               (byte)value);
                 }
             }
@@ -2073,12 +2072,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.TriopticReadingTolerfance, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.TriopticReadingTolerfance, ref retValue);
                     return (EReadingTolerance)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)CSymbology.CCode39.FID.TriopticReadingTolerfance,
+                    BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.TriopticReadingTolerfance,
                               (byte)value);
                 }
             }
@@ -2096,12 +2095,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.LengthMode, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.LengthMode, ref retValue);
                     return (ELengthMode)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)CSymbology.CCode39.FID.LengthMode,
+                    BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.LengthMode,
                               (byte)value);
                 }
             }
@@ -2115,12 +2114,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.LengthL1, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.LengthL1, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)CSymbology.CCode39.FID.LengthL1,
+                    BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.LengthL1,
                               (byte)value);
                 }
             }
@@ -2133,12 +2132,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.LengthL2, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.LengthL2, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)CSymbology.CCode39.FID.LengthL2,
+                    BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.LengthL2,
                               (byte)value);
                 }
             }
@@ -2151,12 +2150,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.LengthL3, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.LengthL3, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)CSymbology.CCode39.FID.LengthL3,
+                    BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.LengthL3,
                               (byte)value);
                 }
             }
@@ -2170,12 +2169,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(Code39Handle, (byte)GID.Code39, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(Code39Handle, (byte)GID.Code39, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(Code39Handle, (byte)GID.Code39, (byte)CSymbology.CCode39.FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(Code39Handle, (byte)GID.Code39, (byte)FID.UDSI, value);
                 }
             }
 
@@ -2320,12 +2319,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.Code128Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.Code128Activation, ref retValue);
                     return (EEnableCode128)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)CSymbology.CCode128.FID.Code128Activation,
+                    BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.Code128Activation,
                               (byte)value);
                 }
             }
@@ -2342,12 +2341,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.ISBT128Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.ISBT128Activation, ref retValue);
                     return (EEnableIsbt128)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.ISBT128Activation,
+                    BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.ISBT128Activation,
                               (byte)value);
                 }
             }
@@ -2364,12 +2363,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.GS1_128Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.GS1_128Activation, ref retValue);
                     return (EEnableGs1With128)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.GS1_128Activation,
+                    BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.GS1_128Activation,
                               (byte)value);
                 }
             }
@@ -2386,12 +2385,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.UnconventionalGS1_128, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.UnconventionalGS1_128, ref retValue);
                     return (EUnconventionalGs1With128)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.UnconventionalGS1_128,
+                    BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.UnconventionalGS1_128,
                               (byte)value);
                 }
             }
@@ -2404,12 +2403,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.ReadingRange, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.ReadingRange, ref retValue);
                     return (EReadingRange)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)CSymbology.CCode128.FID.ReadingRange,
+                    BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.ReadingRange,
                               (byte)value);
                 }
             }
@@ -2456,12 +2455,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.CheckDigitVerification, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.CheckDigitVerification, ref retValue);
                     return (ECheckDigitVerify)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)CSymbology.CCode128.FID.CheckDigitVerification,
+                    BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.CheckDigitVerification,
                               (byte)value);
                 }
             }
@@ -2474,12 +2473,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.ReadingTolerance, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.ReadingTolerance, ref retValue);
                     return (EReadingTolerance)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)CSymbology.CCode128.FID.ReadingTolerance,
+                    BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.ReadingTolerance,
                               (byte)value);
                 }
             }
@@ -2492,12 +2491,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.LengthL1, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.LengthL1, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)CSymbology.CCode128.FID.LengthL1,
+                    BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.LengthL1,
                               (byte)value);
                 }
             }
@@ -2510,12 +2509,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)CSymbology.CCode128.FID.LengthL2, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.LengthL2, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)CSymbology.CCode128.FID.LengthL2,
+                    BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.LengthL2,
                               (byte)value);
                 }
             }
@@ -2528,12 +2527,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.LengthL3, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.LengthL3, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)CSymbology.CCode128.FID.LengthL3,
+                    BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.LengthL3,
                               (byte)value);
                 }
             }
@@ -2551,12 +2550,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.LengthMode, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.LengthMode, ref retValue);
                     return (ELengthMode)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)CSymbology.CCode128.FID.LengthMode,
+                    BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.LengthMode,
                               (byte)value);
                 }
             }
@@ -2573,12 +2572,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.GS1_128Identifier, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.GS1_128Identifier, ref retValue);
                     return (EGs1With128Identifier)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)CSymbology.CCode128.FID.GS1_128Identifier,
+                    BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.GS1_128Identifier,
                               (byte)value);
                 }
             }
@@ -2594,7 +2593,7 @@ namespace Intermec.DataCollection2
                     byte[] retByteValue = new byte[retStrLen];
                     string codeMarkStr = string.Empty;
 
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.FNC1SeparatorCharacter, retByteValue, ref retStrLen);
+                    BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.FNC1SeparatorCharacter, retByteValue, ref retStrLen);
                     codeMarkStr = Encoding.ASCII.GetString(retByteValue, 2, 1);
                     return codeMarkStr;
                 }
@@ -2603,7 +2602,7 @@ namespace Intermec.DataCollection2
                     byte[] cbvalue = new byte[value.Length];
                     cbvalue = Encoding.ASCII.GetBytes(value);
 
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)CSymbology.CCode128.FID.FNC1SeparatorCharacter,
+                    BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.FNC1SeparatorCharacter,
                               cbvalue[0]);
                 }
             }
@@ -2616,12 +2615,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.ISBT_128ConcatenationTransmission, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.ISBT_128ConcatenationTransmission, ref retValue);
                     return (EIsbt128ConcatTrans)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)CSymbology.CCode128.FID.ISBT_128ConcatenationTransmission,
+                    BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.ISBT_128ConcatenationTransmission,
                               (byte)value);
                 }
             }
@@ -2634,12 +2633,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.ISBT_128Concatenation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.ISBT_128Concatenation, ref retValue);
                     return (EIsbt128Concatenation)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)CSymbology.CCode128.FID.ISBT_128Concatenation,
+                    BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.ISBT_128Concatenation,
                               (byte)value);
                 }
             }
@@ -2653,12 +2652,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.GTINProcessionForGS1_128, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.GTINProcessionForGS1_128, ref retValue);
                     return (EGtinCompliant)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)CSymbology.CCode128.FID.GTINProcessionForGS1_128,
+                    BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.GTINProcessionForGS1_128,
                               (byte)value);
                 }
             }
@@ -2672,12 +2671,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(Code128Handle, (byte)GID.Code128, (byte)FID.Code128UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(Code128Handle, (byte)GID.Code128, (byte)FID.Code128UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(Code128Handle, (byte)GID.Code128, (byte)FID.Code128UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(Code128Handle, (byte)GID.Code128, (byte)FID.Code128UDSI, value);
                 }
             }
 
@@ -2690,12 +2689,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(Code128Handle, (byte)GID.Code128, (byte)FID.GS1_128UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(Code128Handle, (byte)GID.Code128, (byte)FID.GS1_128UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(Code128Handle, (byte)GID.Code128, (byte)FID.GS1_128UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(Code128Handle, (byte)GID.Code128, (byte)FID.GS1_128UDSI, value);
                 }
             }
         }
@@ -2782,12 +2781,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -2804,12 +2803,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.ReadingRange, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.ReadingRange, ref retValue);
                     return (EReadingRange)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.ReadingRange,
+                    BarcodeReader.WriteConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.ReadingRange,
                               (byte)value);
                 }
             }
@@ -2840,12 +2839,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.CheckDigitVerification, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.CheckDigitVerification, ref retValue);
                     return (ECheckDigitVerify)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.CheckDigitVerification,
+                    BarcodeReader.WriteConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.CheckDigitVerification,
                               (byte)value);
                 }
             }
@@ -2858,12 +2857,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.ReadingTolerance, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.ReadingTolerance, ref retValue);
                     return (EReadingTolerance)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.ReadingTolerance,
+                    BarcodeReader.WriteConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.ReadingTolerance,
                               (byte)value);
                 }
             }
@@ -2876,12 +2875,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.LengthL1, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.LengthL1, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.LengthL1,
+                    BarcodeReader.WriteConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.LengthL1,
                               (byte)value);
                 }
             }
@@ -2894,12 +2893,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.LengthL2, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.LengthL2, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.LengthL2,
+                    BarcodeReader.WriteConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.LengthL2,
                               (byte)value);
                 }
             }
@@ -2912,12 +2911,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.LengthL3, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.LengthL3, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.LengthL3,
+                    BarcodeReader.WriteConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.LengthL3,
                               (byte)value);
                 }
             }
@@ -2935,12 +2934,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.LengthMode, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.LengthMode, ref retValue);
                     return (ELengthMode)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.LengthMode,
+                    BarcodeReader.WriteConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.LengthMode,
                               (byte)value);
                 }
             }
@@ -2953,12 +2952,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.CheckDigitTransmission, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.CheckDigitTransmission, ref retValue);
                     return (ECheckDigitTransmission)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.CheckDigitTransmission,
+                    BarcodeReader.WriteConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.CheckDigitTransmission,
                               (byte)value);
                 }
             }
@@ -2972,12 +2971,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.UDSI, value);
                 }
             }
         }
@@ -3036,12 +3035,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -3058,12 +3057,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.StartStop, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.StartStop, ref retValue);
                     return (EStartStop)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.StartStop,
+                    BarcodeReader.WriteConfigInfo(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.StartStop,
                               (byte)value);
                 }
             }
@@ -3094,12 +3093,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.LengthL1, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.LengthL1, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.LengthL1,
+                    BarcodeReader.WriteConfigInfo(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.LengthL1,
                               (byte)value);
                 }
             }
@@ -3112,12 +3111,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.LengthL2, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.LengthL2, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.LengthL2,
+                    BarcodeReader.WriteConfigInfo(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.LengthL2,
                               (byte)value);
                 }
             }
@@ -3130,12 +3129,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.LengthL3, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.LengthL3, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.LengthL3,
+                    BarcodeReader.WriteConfigInfo(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.LengthL3,
                               (byte)value);
                 }
             }
@@ -3153,12 +3152,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.LengthMode, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.LengthMode, ref retValue);
                     return (ELengthMode)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.LengthMode,
+                    BarcodeReader.WriteConfigInfo(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.LengthMode,
                               (byte)value);
                 }
             }
@@ -3172,12 +3171,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.UDSI, value);
                 }
             }
         }
@@ -3243,12 +3242,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -3279,12 +3278,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.CheckDigitVerification, ref retValue);
+                    BarcodeReader.ReadConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.CheckDigitVerification, ref retValue);
                     return (ECheckDigitVerification)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.CheckDigitVerification,
+                    BarcodeReader.WriteConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.CheckDigitVerification,
                               (byte)value);
                 }
             }
@@ -3297,12 +3296,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.LengthL1, ref retValue);
+                    BarcodeReader.ReadConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.LengthL1, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.LengthL1,
+                    BarcodeReader.WriteConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.LengthL1,
                               (byte)value);
                 }
             }
@@ -3315,12 +3314,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.LengthL2, ref retValue);
+                    BarcodeReader.ReadConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.LengthL2, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.LengthL2,
+                    BarcodeReader.WriteConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.LengthL2,
                               (byte)value);
                 }
             }
@@ -3333,12 +3332,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.LengthL3, ref retValue);
+                    BarcodeReader.ReadConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.LengthL3, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.LengthL3,
+                    BarcodeReader.WriteConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.LengthL3,
                               (byte)value);
                 }
             }
@@ -3356,12 +3355,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.LengthMode, ref retValue);
+                    BarcodeReader.ReadConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.LengthMode, ref retValue);
                     return (ELengthMode)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.LengthMode,
+                    BarcodeReader.WriteConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.LengthMode,
                               (byte)value);
                 }
             }
@@ -3375,12 +3374,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.CheckDigitTransmission, ref retValue);
+                    BarcodeReader.ReadConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.CheckDigitTransmission, ref retValue);
                     return (ECheckDigitTrans)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.CheckDigitTransmission,
+                    BarcodeReader.WriteConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.CheckDigitTransmission,
                               (byte)value);
                 }
             }
@@ -3394,12 +3393,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(MSIHandle, (byte)GID.MSICode, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(MSIHandle, (byte)GID.MSICode, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(MSIHandle, (byte)GID.MSICode, (byte)FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(MSIHandle, (byte)GID.MSICode, (byte)FID.UDSI, value);
                 }
             }
         }
@@ -3465,12 +3464,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -3487,12 +3486,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.UnconventionalStop, ref retValue);
+                    BarcodeReader.ReadConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.UnconventionalStop, ref retValue);
                     return (EUnconventionalStop)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.UnconventionalStop,
+                    BarcodeReader.WriteConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.UnconventionalStop,
                               (byte)value);
                 }
             }
@@ -3523,12 +3522,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.LengthL1, ref retValue);
+                    BarcodeReader.ReadConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.LengthL1, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.LengthL1,
+                    BarcodeReader.WriteConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.LengthL1,
                               (byte)value);
                 }
             }
@@ -3541,12 +3540,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.LengthL2, ref retValue);
+                    BarcodeReader.ReadConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.LengthL2, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.LengthL2,
+                    BarcodeReader.WriteConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.LengthL2,
                               (byte)value);
                 }
             }
@@ -3559,12 +3558,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.LengthL3, ref retValue);
+                    BarcodeReader.ReadConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.LengthL3, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.LengthL3,
+                    BarcodeReader.WriteConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.LengthL3,
                               (byte)value);
                 }
             }
@@ -3582,12 +3581,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.LengthMode, ref retValue);
+                    BarcodeReader.ReadConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.LengthMode, ref retValue);
                     return (ELengthMode)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.LengthMode,
+                    BarcodeReader.WriteConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.LengthMode,
                               (byte)value);
                 }
             }
@@ -3601,12 +3600,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.CheckDigitTransmission, ref retValue);
+                    BarcodeReader.ReadConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.CheckDigitTransmission, ref retValue);
                     return (ECheckDigitTrans)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.CheckDigitTransmission,
+                    BarcodeReader.WriteConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.CheckDigitTransmission,
                               (byte)value);
                 }
             }
@@ -3620,12 +3619,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.UDSI, value);
                 }
             }
         }
@@ -3698,12 +3697,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -3734,12 +3733,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.CheckDigitVerification, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.CheckDigitVerification, ref retValue);
                     return (ECheckDigitVerification)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.CheckDigitVerification,
+                    BarcodeReader.WriteConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.CheckDigitVerification,
                               (byte)value);
                 }
             }
@@ -3752,12 +3751,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.LengthL1, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.LengthL1, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.LengthL1,
+                    BarcodeReader.WriteConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.LengthL1,
                               (byte)value);
                 }
             }
@@ -3770,12 +3769,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.LengthL2, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.LengthL2, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.LengthL2,
+                    BarcodeReader.WriteConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.LengthL2,
                               (byte)value);
                 }
             }
@@ -3788,12 +3787,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.LengthL3, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.LengthL3, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.LengthL3,
+                    BarcodeReader.WriteConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.LengthL3,
                               (byte)value);
                 }
             }
@@ -3811,12 +3810,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.LengthMode, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.LengthMode, ref retValue);
                     return (ELengthMode)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.LengthMode,
+                    BarcodeReader.WriteConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.LengthMode,
                               (byte)value);
                 }
             }
@@ -3829,12 +3828,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.CheckDigitTransmission, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.CheckDigitTransmission, ref retValue);
                     return (ECheckDigitTrans)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.CheckDigitTransmission,
+                    BarcodeReader.WriteConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.CheckDigitTransmission,
                               (byte)value);
                 }
             }
@@ -3847,12 +3846,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.Format, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.Format, ref retValue);
                     return (EFormat)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.Format,
+                    BarcodeReader.WriteConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.Format,
                               (byte)value);
                 }
             }
@@ -3866,12 +3865,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.UDSI, value);
                 }
             }
         }
@@ -3930,12 +3929,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(TelepenHandle, (byte)GID.Telepen, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(TelepenHandle, (byte)GID.Telepen, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(TelepenHandle, (byte)GID.Telepen, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(TelepenHandle, (byte)GID.Telepen, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -3966,12 +3965,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(TelepenHandle, (byte)GID.Telepen, (byte)FID.LengthL1, ref retValue);
+                    BarcodeReader.ReadConfigInfo(TelepenHandle, (byte)GID.Telepen, (byte)FID.LengthL1, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(TelepenHandle, (byte)GID.Telepen, (byte)FID.LengthL1,
+                    BarcodeReader.WriteConfigInfo(TelepenHandle, (byte)GID.Telepen, (byte)FID.LengthL1,
                               (byte)value);
                 }
             }
@@ -3984,12 +3983,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(TelepenHandle, (byte)GID.Telepen, (byte)FID.LengthL2, ref retValue);
+                    BarcodeReader.ReadConfigInfo(TelepenHandle, (byte)GID.Telepen, (byte)FID.LengthL2, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(TelepenHandle, (byte)GID.Telepen, (byte)FID.LengthL2,
+                    BarcodeReader.WriteConfigInfo(TelepenHandle, (byte)GID.Telepen, (byte)FID.LengthL2,
                               (byte)value);
                 }
             }
@@ -4002,12 +4001,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(TelepenHandle, (byte)GID.Telepen, (byte)FID.LengthL3, ref retValue);
+                    BarcodeReader.ReadConfigInfo(TelepenHandle, (byte)GID.Telepen, (byte)FID.LengthL3, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(TelepenHandle, (byte)GID.Telepen, (byte)FID.LengthL3,
+                    BarcodeReader.WriteConfigInfo(TelepenHandle, (byte)GID.Telepen, (byte)FID.LengthL3,
                               (byte)value);
                 }
             }
@@ -4025,12 +4024,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(TelepenHandle, (byte)GID.Telepen, (byte)FID.LengthMode, ref retValue);
+                    BarcodeReader.ReadConfigInfo(TelepenHandle, (byte)GID.Telepen, (byte)FID.LengthMode, ref retValue);
                     return (ELengthMode)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(TelepenHandle, (byte)GID.Telepen, (byte)FID.LengthMode,
+                    BarcodeReader.WriteConfigInfo(TelepenHandle, (byte)GID.Telepen, (byte)FID.LengthMode,
                               (byte)value);
                 }
             }
@@ -4043,12 +4042,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(TelepenHandle, (byte)GID.Telepen, (byte)FID.Format, ref retValue);
+                    BarcodeReader.ReadConfigInfo(TelepenHandle, (byte)GID.Telepen, (byte)FID.Format, ref retValue);
                     return (EFormat)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(TelepenHandle, (byte)GID.Telepen, (byte)FID.Format,
+                    BarcodeReader.WriteConfigInfo(TelepenHandle, (byte)GID.Telepen, (byte)FID.Format,
                               (byte)value);
                 }
             }
@@ -4062,12 +4061,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(TelepenHandle, (byte)GID.Telepen, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(TelepenHandle, (byte)GID.Telepen, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(TelepenHandle, (byte)GID.Telepen, (byte)FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(TelepenHandle, (byte)GID.Telepen, (byte)FID.UDSI, value);
                 }
             }
         }
@@ -4133,12 +4132,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -4168,12 +4167,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.CheckDigitVerification, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.CheckDigitVerification, ref retValue);
                     return (ECheckDigitVerification)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.CheckDigitVerification,
+                    BarcodeReader.WriteConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.CheckDigitVerification,
                               (byte)value);
                 }
             }
@@ -4186,12 +4185,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.LengthL1, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.LengthL1, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.LengthL1,
+                    BarcodeReader.WriteConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.LengthL1,
                               (byte)value);
                 }
             }
@@ -4204,12 +4203,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.LengthL2, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.LengthL2, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.LengthL2,
+                    BarcodeReader.WriteConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.LengthL2,
                               (byte)value);
                 }
             }
@@ -4222,12 +4221,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.LengthL3, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.LengthL3, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.LengthL3,
+                    BarcodeReader.WriteConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.LengthL3,
                               (byte)value);
                 }
             }
@@ -4245,12 +4244,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.LengthMode, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.LengthMode, ref retValue);
                     return (ELengthMode)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.LengthMode,
+                    BarcodeReader.WriteConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.LengthMode,
                               (byte)value);
                 }
             }
@@ -4264,12 +4263,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.CheckDigitTransmission, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.CheckDigitTransmission, ref retValue);
                     return (ECheckDigitTrans)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.CheckDigitTransmission,
+                    BarcodeReader.WriteConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.CheckDigitTransmission,
                               (byte)value);
                 }
             }
@@ -4283,12 +4282,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(Code11Handle, (byte)GID.Code11, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(Code11Handle, (byte)GID.Code11, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(Code11Handle, (byte)GID.Code11, (byte)FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(Code11Handle, (byte)GID.Code11, (byte)FID.UDSI, value);
                 }
             }
         }
@@ -4476,12 +4475,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCA_Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCA_Activation, ref retValue);
                     return (EEnableUpca)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCA_Activation,
+                    BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCA_Activation,
                               (byte)value);
                 }
             }
@@ -4498,13 +4497,13 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCE_Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCE_Activation, ref retValue);
 
                     return (EEnableUpce)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCE_Activation,
+                    BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCE_Activation,
                               (byte)value);
                 }
             }
@@ -4521,12 +4520,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.EAN8_Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.EAN8_Activation, ref retValue);
                     return (EEnableEan8)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.EAN8_Activation,
+                    BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.EAN8_Activation,
                               (byte)value);
                 }
             }
@@ -4543,12 +4542,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.EAN13_Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.EAN13_Activation, ref retValue);
                     return (EEnableEan13)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.EAN13_Activation,
+                    BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.EAN13_Activation,
                               (byte)value);
                 }
             }
@@ -4565,12 +4564,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.ISBNConversionForEAN13, ref retValue);
+                    BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.ISBNConversionForEAN13, ref retValue);
                     return (EIsbnConversionForEan13)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.ISBNConversionForEAN13,
+                    BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.ISBNConversionForEAN13,
                               (byte)value);
                 }
             }
@@ -4587,12 +4586,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCEanAddOn2, ref retValue);
+                    BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCEanAddOn2, ref retValue);
                     return (EAddOn2DigitsActive)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCEanAddOn2,
+                    BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCEanAddOn2,
                               (byte)value);
                 }
             }
@@ -4609,12 +4608,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCEanAddOn5, ref retValue);
+                    BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCEanAddOn5, ref retValue);
                     return (EAddOn5DigitsActive)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCEanAddOn5,
+                    BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCEanAddOn5,
                               (byte)value);
                 }
             }
@@ -4637,12 +4636,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCEanAddOnDigitSecurity, ref retValue);
+                    BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCEanAddOnDigitSecurity, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCEanAddOnDigitSecurity,
+                    BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCEanAddOnDigitSecurity,
                               (byte)value);
                 }
             }
@@ -4720,12 +4719,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCE1_Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCE1_Activation, ref retValue);
                     return (EEnableUpce1)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCE1_Activation,
+                    BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCE1_Activation,
                               (byte)value);
                 }
             }
@@ -4735,12 +4734,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCA_CheckDigitTransmission, ref retValue);
+                    BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCA_CheckDigitTransmission, ref retValue);
                     return (EUpcaCheckDigitTrans)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCA_CheckDigitTransmission,
+                    BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCA_CheckDigitTransmission,
                               (byte)value);
                 }
             }
@@ -4750,12 +4749,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCE_CheckDigitTransmission, ref retValue);
+                    BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCE_CheckDigitTransmission, ref retValue);
                     return (EUpceCheckDigitTrans)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCE_CheckDigitTransmission,
+                    BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCE_CheckDigitTransmission,
                               (byte)value);
                 }
             }
@@ -4765,12 +4764,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.ENA8_CheckDigitTransmission, ref retValue);
+                    BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.ENA8_CheckDigitTransmission, ref retValue);
                     return (EEan8CheckDigitTrans)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.ENA8_CheckDigitTransmission,
+                    BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.ENA8_CheckDigitTransmission,
                               (byte)value);
                 }
             }
@@ -4780,12 +4779,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.ENA13_CheckDigitTransmission, ref retValue);
+                    BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.ENA13_CheckDigitTransmission, ref retValue);
                     return (EEan13CheckDigitTrans)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.ENA13_CheckDigitTransmission,
+                    BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.ENA13_CheckDigitTransmission,
                               (byte)value);
                 }
             }
@@ -4795,12 +4794,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCA_NumberSystemTransmission, ref retValue);
+                    BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCA_NumberSystemTransmission, ref retValue);
                     return (EUpcaNumberSystemTrans)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCA_NumberSystemTransmission,
+                    BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCA_NumberSystemTransmission,
                               (byte)value);
                 }
             }
@@ -4810,12 +4809,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCE_NumberSystemTransmission, ref retValue);
+                    BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCE_NumberSystemTransmission, ref retValue);
                     return (EUpceNumberSystemTrans)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCE_NumberSystemTransmission,
+                    BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCE_NumberSystemTransmission,
                               (byte)value);
                 }
             }
@@ -4825,12 +4824,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCA_TransmittedAsEAN13, ref retValue);
+                    BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCA_TransmittedAsEAN13, ref retValue);
                     return (EUpcaTransAsEan13)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCA_TransmittedAsEAN13,
+                    BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCA_TransmittedAsEAN13,
                               (byte)value);
                 }
             }
@@ -4840,12 +4839,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCE_TransmittedAsUPCA, ref retValue);
+                    BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCE_TransmittedAsUPCA, ref retValue);
                     return (EUpceTransAsUpca)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCE_TransmittedAsUPCA,
+                    BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCE_TransmittedAsUPCA,
                               (byte)value);
                 }
             }
@@ -4855,12 +4854,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.EAN8_TransmittedAsEAN13, ref retValue);
+                    BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.EAN8_TransmittedAsEAN13, ref retValue);
                     return (EEan8TransAsEan13)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.EAN8_TransmittedAsEAN13,
+                    BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.EAN8_TransmittedAsEAN13,
                               (byte)value);
                 }
             }
@@ -4870,12 +4869,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCEan_AddOnDigits, ref retValue);
+                    BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCEan_AddOnDigits, ref retValue);
                     return (EUpcEanAddOnDigits)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCEan_AddOnDigits,
+                    BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCEan_AddOnDigits,
                               (byte)value);
                 }
             }
@@ -4890,12 +4889,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCEan_GTINProcessiong, ref retValue);
+                    BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCEan_GTINProcessiong, ref retValue);
                     return (EGtinCompliant)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCEan_GTINProcessiong,
+                    BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCEan_GTINProcessiong,
                               (byte)value);
                 }
             }
@@ -4912,12 +4911,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.ISMNConversionForEan13, ref retValue);
+                    BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.ISMNConversionForEan13, ref retValue);
                     return (EIsmnConversionForEan13)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.ISMNConversionForEan13,
+                    BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.ISMNConversionForEan13,
                               (byte)value);
                 }
             }
@@ -4934,12 +4933,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.ISSNConversionForEan13, ref retValue);
+                    BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.ISSNConversionForEan13, ref retValue);
                     return (EIssnConversionForEan13)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.ISSNConversionForEan13,
+                    BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.ISSNConversionForEan13,
                               (byte)value);
                 }
             }
@@ -4953,12 +4952,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCA_UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCA_UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCA_UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCA_UDSI, value);
                 }
             }
 
@@ -4971,12 +4970,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCE_UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCE_UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCE_UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCE_UDSI, value);
                 }
             }
 
@@ -4989,12 +4988,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.EAN8_UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.EAN8_UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.EAN8_UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.EAN8_UDSI, value);
                 }
             }
 
@@ -5007,12 +5006,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.EAN13_UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.EAN13_UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.EAN13_UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.EAN13_UDSI, value);
                 }
             }
         }
@@ -5060,12 +5059,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(MicroPDF417Handle, (byte)GID.PDF417, (byte)FID.MicroPDF417Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(MicroPDF417Handle, (byte)GID.PDF417, (byte)FID.MicroPDF417Activation, ref retValue);
                     return (EEnableMicroPdf417)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(MicroPDF417Handle, (byte)GID.PDF417, (byte)FID.MicroPDF417Activation,
+                    BarcodeReader.WriteConfigInfo(MicroPDF417Handle, (byte)GID.PDF417, (byte)FID.MicroPDF417Activation,
                               (byte)value);
                 }
             }
@@ -5082,12 +5081,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(MicroPDF417Handle, (byte)GID.PDF417, (byte)FID.Code128Emulation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(MicroPDF417Handle, (byte)GID.PDF417, (byte)FID.Code128Emulation, ref retValue);
                     return (ECode128Emulation)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(MicroPDF417Handle, (byte)GID.PDF417, (byte)FID.Code128Emulation,
+                    BarcodeReader.WriteConfigInfo(MicroPDF417Handle, (byte)GID.PDF417, (byte)FID.Code128Emulation,
                               (byte)value);
                 }
             }
@@ -5118,12 +5117,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(MicroPDF417Handle, (byte)GID.PDF417, (byte)FID.MicroPDF417_UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(MicroPDF417Handle, (byte)GID.PDF417, (byte)FID.MicroPDF417_UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(MicroPDF417Handle, (byte)GID.PDF417, (byte)FID.MicroPDF417_UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(MicroPDF417Handle, (byte)GID.PDF417, (byte)FID.MicroPDF417_UDSI, value);
                 }
             }
         }
@@ -5228,12 +5227,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.PDF417Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.PDF417Activation, ref retValue);
                     return (EEnablePdf417)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.PDF417Activation,
+                    BarcodeReader.WriteConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.PDF417Activation,
                               (byte)value);
                 }
             }
@@ -5250,12 +5249,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.PDFStructuredAppend, ref retValue);
+                    BarcodeReader.ReadConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.PDFStructuredAppend, ref retValue);
                     return (EMacroPdfBuffered)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.PDFStructuredAppend,
+                    BarcodeReader.WriteConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.PDFStructuredAppend,
                               (byte)value);
                 }
             }
@@ -5272,12 +5271,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.PDF417IrregularPDF, ref retValue);
+                    BarcodeReader.ReadConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.PDF417IrregularPDF, ref retValue);
                     return (EPdfWithDataLengthId0)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.PDF417IrregularPDF,
+                    BarcodeReader.WriteConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.PDF417IrregularPDF,
                               (byte)value);
                 }
             }
@@ -5319,12 +5318,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.SAppendHeaderTransmission, ref retValue);
+                    BarcodeReader.ReadConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.SAppendHeaderTransmission, ref retValue);
                     return (EControlHeaderTransmission)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.SAppendHeaderTransmission,
+                    BarcodeReader.WriteConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.SAppendHeaderTransmission,
                               (byte)value);
                 }
             }
@@ -5339,12 +5338,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.OptionalFieldsFileNameTransmission, ref retValue);
+                    BarcodeReader.ReadConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.OptionalFieldsFileNameTransmission, ref retValue);
                     return (EOptionalFieldsFileNameXmit)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.OptionalFieldsFileNameTransmission,
+                    BarcodeReader.WriteConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.OptionalFieldsFileNameTransmission,
                               (byte)value);
                 }
             }
@@ -5365,12 +5364,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.SegmentCountTransmitted, ref retValue);
+                    BarcodeReader.ReadConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.SegmentCountTransmitted, ref retValue);
                     return (ESegmentCountTransmitted)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.SegmentCountTransmitted,
+                    BarcodeReader.WriteConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.SegmentCountTransmitted,
                               (byte)value);
                 }
             }
@@ -5383,12 +5382,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.TimeStampTransmitted, ref retValue);
+                    BarcodeReader.ReadConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.TimeStampTransmitted, ref retValue);
                     return (ETimeStampTransmitted)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.TimeStampTransmitted,
+                    BarcodeReader.WriteConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.TimeStampTransmitted,
                               (byte)value);
                 }
             }
@@ -5401,12 +5400,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.SenderTransmitted, ref retValue);
+                    BarcodeReader.ReadConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.SenderTransmitted, ref retValue);
                     return (ESenderTransmitted)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.SenderTransmitted,
+                    BarcodeReader.WriteConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.SenderTransmitted,
                               (byte)value);
                 }
             }
@@ -5423,13 +5422,13 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.AddresseeTransmitted, ref retValue);
+                    BarcodeReader.ReadConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.AddresseeTransmitted, ref retValue);
                     return (EAddresseeTransmitted)retValue;
 
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.AddresseeTransmitted,
+                    BarcodeReader.WriteConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.AddresseeTransmitted,
                               (byte)value);
                 }
             }
@@ -5448,12 +5447,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.ChecksumTransmitted, ref retValue);
+                    BarcodeReader.ReadConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.ChecksumTransmitted, ref retValue);
                     return (EChecksumTranmitted)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.ChecksumTransmitted,
+                    BarcodeReader.WriteConfigInfo(PDF417Handle, (byte)GID.PDF417, (byte)FID.ChecksumTransmitted,
                               (byte)value);
                 }
             }
@@ -5467,12 +5466,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(PDF417Handle, (byte)GID.PDF417, (byte)FID.PDF417UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(PDF417Handle, (byte)GID.PDF417, (byte)FID.PDF417UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(PDF417Handle, (byte)GID.PDF417, (byte)FID.PDF417UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(PDF417Handle, (byte)GID.PDF417, (byte)FID.PDF417UDSI, value);
                 }
             }
         }
@@ -5518,12 +5517,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(CodablockAHandle, (byte)GID.Codablock, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(CodablockAHandle, (byte)GID.Codablock, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(CodablockAHandle, (byte)GID.Codablock, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(CodablockAHandle, (byte)GID.Codablock, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -5554,12 +5553,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(CodablockAHandle, (byte)GID.Codablock, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(CodablockAHandle, (byte)GID.Codablock, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(CodablockAHandle, (byte)GID.Codablock, (byte)FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(CodablockAHandle, (byte)GID.Codablock, (byte)FID.UDSI, value);
                 }
             }
         }
@@ -5600,12 +5599,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(CodablockFHandle, (byte)GID.Codablock, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(CodablockFHandle, (byte)GID.Codablock, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(CodablockFHandle, (byte)GID.Codablock, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(CodablockFHandle, (byte)GID.Codablock, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -5636,12 +5635,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(CodablockFHandle, (byte)GID.Codablock, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(CodablockFHandle, (byte)GID.Codablock, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(CodablockFHandle, (byte)GID.Codablock, (byte)FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(CodablockFHandle, (byte)GID.Codablock, (byte)FID.UDSI, value);
                 }
             }
         }
@@ -5690,12 +5689,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(TLC39Handle, (byte)GID.TLC39, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(TLC39Handle, (byte)GID.TLC39, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(TLC39Handle, (byte)GID.TLC39, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(TLC39Handle, (byte)GID.TLC39, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -5708,12 +5707,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(TLC39Handle, (byte)GID.TLC39, (byte)FID.LinearOnlyTransmissionMode, ref retValue);
+                    BarcodeReader.ReadConfigInfo(TLC39Handle, (byte)GID.TLC39, (byte)FID.LinearOnlyTransmissionMode, ref retValue);
                     return (ELinearOnlyXmitMode)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(TLC39Handle, (byte)GID.TLC39, (byte)FID.LinearOnlyTransmissionMode,
+                    BarcodeReader.WriteConfigInfo(TLC39Handle, (byte)GID.TLC39, (byte)FID.LinearOnlyTransmissionMode,
                               (byte)value);
                 }
             }
@@ -5731,12 +5730,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(TLC39Handle, (byte)GID.TLC39, (byte)FID.ECISecurity, ref retValue);
+                    BarcodeReader.ReadConfigInfo(TLC39Handle, (byte)GID.TLC39, (byte)FID.ECISecurity, ref retValue);
                     return (int)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(TLC39Handle, (byte)GID.TLC39, (byte)FID.ECISecurity,
+                    BarcodeReader.WriteConfigInfo(TLC39Handle, (byte)GID.TLC39, (byte)FID.ECISecurity,
                               (byte)value);
                 }
             }
@@ -5767,12 +5766,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(TLC39Handle, (byte)GID.TLC39, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(TLC39Handle, (byte)GID.TLC39, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(TLC39Handle, (byte)GID.TLC39, (byte)FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(TLC39Handle, (byte)GID.TLC39, (byte)FID.UDSI, value);
                 }
             }
         }
@@ -5813,12 +5812,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(GS1OMNIHandle, (byte)GID.GS1DataBar, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(GS1OMNIHandle, (byte)GID.GS1DataBar, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(GS1OMNIHandle, (byte)GID.GS1DataBar, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(GS1OMNIHandle, (byte)GID.GS1DataBar, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -5849,12 +5848,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(GS1OMNIHandle, (byte)GID.GS1DataBar, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(GS1OMNIHandle, (byte)GID.GS1DataBar, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(GS1OMNIHandle, (byte)GID.GS1DataBar, (byte)FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(GS1OMNIHandle, (byte)GID.GS1DataBar, (byte)FID.UDSI, value);
                 }
             }
         }
@@ -5894,12 +5893,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(GS1DataBarLimitedHandle, (byte)GID.GS1DataBar, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(GS1DataBarLimitedHandle, (byte)GID.GS1DataBar, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(GS1DataBarLimitedHandle, (byte)GID.GS1DataBar, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(GS1DataBarLimitedHandle, (byte)GID.GS1DataBar, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -5930,12 +5929,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(GS1DataBarLimitedHandle, (byte)GID.GS1DataBar, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(GS1DataBarLimitedHandle, (byte)GID.GS1DataBar, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(GS1DataBarLimitedHandle, (byte)GID.GS1DataBar, (byte)FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(GS1DataBarLimitedHandle, (byte)GID.GS1DataBar, (byte)FID.UDSI, value);
                 }
             }
         }
@@ -5975,12 +5974,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(GS1DataBarExpandedHandle, (byte)GID.GS1DataBar, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(GS1DataBarExpandedHandle, (byte)GID.GS1DataBar, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(GS1DataBarExpandedHandle, (byte)GID.GS1DataBar, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(GS1DataBarExpandedHandle, (byte)GID.GS1DataBar, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -6011,12 +6010,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(GS1DataBarExpandedHandle, (byte)GID.GS1DataBar, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(GS1DataBarExpandedHandle, (byte)GID.GS1DataBar, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(GS1DataBarExpandedHandle, (byte)GID.GS1DataBar, (byte)FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(GS1DataBarExpandedHandle, (byte)GID.GS1DataBar, (byte)FID.UDSI, value);
                 }
             }
 
@@ -6070,12 +6069,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(MaxiCodeHandle, (byte)GID.Maxicode, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(MaxiCodeHandle, (byte)GID.Maxicode, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(MaxiCodeHandle, (byte)GID.Maxicode, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(MaxiCodeHandle, (byte)GID.Maxicode, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -6092,12 +6091,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(MaxiCodeHandle, (byte)GID.Maxicode, (byte)FID.Mode0, ref retValue);
+                    BarcodeReader.ReadConfigInfo(MaxiCodeHandle, (byte)GID.Maxicode, (byte)FID.Mode0, ref retValue);
                     return (EMode0)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(MaxiCodeHandle, (byte)GID.Maxicode, (byte)FID.Mode0,
+                    BarcodeReader.WriteConfigInfo(MaxiCodeHandle, (byte)GID.Maxicode, (byte)FID.Mode0,
                               (byte)value);
                 }
             }
@@ -6128,12 +6127,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(MaxiCodeHandle, (byte)GID.Maxicode, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(MaxiCodeHandle, (byte)GID.Maxicode, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(MaxiCodeHandle, (byte)GID.Maxicode, (byte)FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(MaxiCodeHandle, (byte)GID.Maxicode, (byte)FID.UDSI, value);
                 }
             }
         }
@@ -6197,12 +6196,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(AztecHandle, (byte)GID.Aztec, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(AztecHandle, (byte)GID.Aztec, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(AztecHandle, (byte)GID.Aztec, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(AztecHandle, (byte)GID.Aztec, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -6221,12 +6220,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(AztecHandle, (byte)GID.Aztec, (byte)FID.structuredAppend, ref retValue);
+                    BarcodeReader.ReadConfigInfo(AztecHandle, (byte)GID.Aztec, (byte)FID.structuredAppend, ref retValue);
                     return (EStructuredAppendMode)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(AztecHandle, (byte)GID.Aztec, (byte)FID.structuredAppend,
+                    BarcodeReader.WriteConfigInfo(AztecHandle, (byte)GID.Aztec, (byte)FID.structuredAppend,
                               (byte)value);
                 }
             }
@@ -6246,12 +6245,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(AztecHandle, (byte)GID.Aztec, (byte)FID.Runes, ref retValue);
+                    BarcodeReader.ReadConfigInfo(AztecHandle, (byte)GID.Aztec, (byte)FID.Runes, ref retValue);
                     return (ERunes)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(AztecHandle, (byte)GID.Aztec, (byte)FID.Runes,
+                    BarcodeReader.WriteConfigInfo(AztecHandle, (byte)GID.Aztec, (byte)FID.Runes,
                               (byte)value);
                 }
             }
@@ -6269,12 +6268,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(AztecHandle, (byte)GID.Aztec, (byte)FID.GS1_128Emulation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(AztecHandle, (byte)GID.Aztec, (byte)FID.GS1_128Emulation, ref retValue);
                     return (EGs1With128Emulation)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(AztecHandle, (byte)GID.Aztec, (byte)FID.GS1_128Emulation,
+                    BarcodeReader.WriteConfigInfo(AztecHandle, (byte)GID.Aztec, (byte)FID.GS1_128Emulation,
                               (byte)value);
                 }
             }
@@ -6305,12 +6304,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(AztecHandle, (byte)GID.Aztec, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(AztecHandle, (byte)GID.Aztec, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(AztecHandle, (byte)GID.Aztec, (byte)FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(AztecHandle, (byte)GID.Aztec, (byte)FID.UDSI, value);
                 }
             }
         }
@@ -6363,12 +6362,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(DatamatrixHandle, (byte)GID.Datamatrix, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(DatamatrixHandle, (byte)GID.Datamatrix, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(DatamatrixHandle, (byte)GID.Datamatrix, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(DatamatrixHandle, (byte)GID.Datamatrix, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -6385,12 +6384,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(DatamatrixHandle, (byte)GID.Datamatrix, (byte)FID.MirroredLabels, ref retValue);
+                    BarcodeReader.ReadConfigInfo(DatamatrixHandle, (byte)GID.Datamatrix, (byte)FID.MirroredLabels, ref retValue);
                     return (EMirroredLabels)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(DatamatrixHandle, (byte)GID.Datamatrix, (byte)FID.MirroredLabels,
+                    BarcodeReader.WriteConfigInfo(DatamatrixHandle, (byte)GID.Datamatrix, (byte)FID.MirroredLabels,
                               (byte)value);
                 }
             }
@@ -6421,12 +6420,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(DatamatrixHandle, (byte)GID.Datamatrix, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(DatamatrixHandle, (byte)GID.Datamatrix, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(DatamatrixHandle, (byte)GID.Datamatrix, (byte)FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(DatamatrixHandle, (byte)GID.Datamatrix, (byte)FID.UDSI, value);
                 }
             }
         }
@@ -6482,12 +6481,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(QRCodeHandle, (byte)GID.QRCode, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(QRCodeHandle, (byte)GID.QRCode, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(QRCodeHandle, (byte)GID.QRCode, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(QRCodeHandle, (byte)GID.QRCode, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -6505,12 +6504,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(QRCodeHandle, (byte)GID.QRCode, (byte)FID.InverseVideo, ref retValue);
+                    BarcodeReader.ReadConfigInfo(QRCodeHandle, (byte)GID.QRCode, (byte)FID.InverseVideo, ref retValue);
                     return (EReverseVideo)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(QRCodeHandle, (byte)GID.QRCode, (byte)FID.InverseVideo,
+                    BarcodeReader.WriteConfigInfo(QRCodeHandle, (byte)GID.QRCode, (byte)FID.InverseVideo,
                               (byte)value);
                 }
             }
@@ -6520,12 +6519,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(QRCodeHandle, (byte)GID.QRCode, (byte)FID.UnconventionalStructuredAppend, ref retValue);
+                    BarcodeReader.ReadConfigInfo(QRCodeHandle, (byte)GID.QRCode, (byte)FID.UnconventionalStructuredAppend, ref retValue);
                     return (EUnconventionalQRCode)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(QRCodeHandle, (byte)GID.QRCode, (byte)FID.UnconventionalStructuredAppend,
+                    BarcodeReader.WriteConfigInfo(QRCodeHandle, (byte)GID.QRCode, (byte)FID.UnconventionalStructuredAppend,
                               (byte)value);
                 }
             }
@@ -6556,12 +6555,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(QRCodeHandle, (byte)GID.QRCode, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(QRCodeHandle, (byte)GID.QRCode, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(QRCodeHandle, (byte)GID.QRCode, (byte)FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(QRCodeHandle, (byte)GID.QRCode, (byte)FID.UDSI, value);
                 }
             }
         }
@@ -6627,12 +6626,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(GS1CompositeHandle, (byte)GID.GS1Composite, (byte)FID.CompositeABActivation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(GS1CompositeHandle, (byte)GID.GS1Composite, (byte)FID.CompositeABActivation, ref retValue);
                     return (EEnableGs1CompositeAb)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(GS1CompositeHandle, (byte)GID.GS1Composite, (byte)FID.CompositeABActivation,
+                    BarcodeReader.WriteConfigInfo(GS1CompositeHandle, (byte)GID.GS1Composite, (byte)FID.CompositeABActivation,
                               (byte)value);
                 }
             }
@@ -6648,12 +6647,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(GS1CompositeHandle, (byte)GID.GS1Composite, (byte)FID.CompositeCActivation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(GS1CompositeHandle, (byte)GID.GS1Composite, (byte)FID.CompositeCActivation, ref retValue);
                     return (EEnableGs1CompositeC)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(GS1CompositeHandle, (byte)GID.GS1Composite, (byte)FID.CompositeCActivation,
+                    BarcodeReader.WriteConfigInfo(GS1CompositeHandle, (byte)GID.GS1Composite, (byte)FID.CompositeCActivation,
                               (byte)value);
                 }
             }
@@ -6670,12 +6669,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(GS1CompositeHandle, (byte)GID.GS1Composite, (byte)FID.LinearOnlyTransmissionMode, ref retValue);
+                    BarcodeReader.ReadConfigInfo(GS1CompositeHandle, (byte)GID.GS1Composite, (byte)FID.LinearOnlyTransmissionMode, ref retValue);
                     return (ELinearOnlyXmitMode)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(GS1CompositeHandle, (byte)GID.GS1Composite, (byte)FID.LinearOnlyTransmissionMode,
+                    BarcodeReader.WriteConfigInfo(GS1CompositeHandle, (byte)GID.GS1Composite, (byte)FID.LinearOnlyTransmissionMode,
                               (byte)value);
                 }
             }
@@ -6729,12 +6728,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(GS1CompositeHandle, (byte)GID.GS1Composite, (byte)FID.UPCAndEANCompositeMessageDecoding, ref retValue);
+                    BarcodeReader.ReadConfigInfo(GS1CompositeHandle, (byte)GID.GS1Composite, (byte)FID.UPCAndEANCompositeMessageDecoding, ref retValue);
                     return (EEanUpcCompMsgDecode)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(GS1CompositeHandle, (byte)GID.GS1Composite, (byte)FID.UPCAndEANCompositeMessageDecoding,
+                    BarcodeReader.WriteConfigInfo(GS1CompositeHandle, (byte)GID.GS1Composite, (byte)FID.UPCAndEANCompositeMessageDecoding,
                               (byte)value);
                 }
             }
@@ -6748,12 +6747,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(GS1CompositeHandle, (byte)GID.GS1Composite, (byte)FID.CC_A_BUDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(GS1CompositeHandle, (byte)GID.GS1Composite, (byte)FID.CC_A_BUDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(GS1CompositeHandle, (byte)GID.GS1Composite, (byte)FID.CC_A_BUDSI, value);
+                    BarcodeReader.WriteConfigInfoString(GS1CompositeHandle, (byte)GID.GS1Composite, (byte)FID.CC_A_BUDSI, value);
                 }
             }
 
@@ -6766,12 +6765,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(GS1CompositeHandle, (byte)GID.GS1Composite, (byte)FID.CC_C_UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(GS1CompositeHandle, (byte)GID.GS1Composite, (byte)FID.CC_C_UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(GS1CompositeHandle, (byte)GID.GS1Composite, (byte)FID.CC_C_UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(GS1CompositeHandle, (byte)GID.GS1Composite, (byte)FID.CC_C_UDSI, value);
                 }
             }
         }
@@ -6812,12 +6811,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    DecodeSession.BarcodeReader.ReadConfigInfo(HanXinHandle, (byte)GID.HanXin, (byte)FID.Activation, ref retValue);
+                    BarcodeReader.ReadConfigInfo(HanXinHandle, (byte)GID.HanXin, (byte)FID.Activation, ref retValue);
                     return (EEnable)retValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfo(HanXinHandle, (byte)GID.HanXin, (byte)FID.Activation,
+                    BarcodeReader.WriteConfigInfo(HanXinHandle, (byte)GID.HanXin, (byte)FID.Activation,
                               (byte)value);
                 }
             }
@@ -6848,12 +6847,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     string retStrValue = String.Empty;
-                    DecodeSession.BarcodeReader.ReadConfigInfoString(HanXinHandle, (byte)GID.HanXin, (byte)FID.UDSI, ref retStrValue);
+                    BarcodeReader.ReadConfigInfoString(HanXinHandle, (byte)GID.HanXin, (byte)FID.UDSI, ref retStrValue);
                     return retStrValue;
                 }
                 set
                 {
-                    DecodeSession.BarcodeReader.WriteConfigInfoString(HanXinHandle, (byte)GID.HanXin, (byte)FID.UDSI, value);
+                    BarcodeReader.WriteConfigInfoString(HanXinHandle, (byte)GID.HanXin, (byte)FID.UDSI, value);
                 }
             }
         }
