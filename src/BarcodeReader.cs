@@ -32,7 +32,7 @@ namespace Intermec.DataCollection2
 		private const int ITCSCAN_E_INITNOTPERFORMED = -23;
 		private const int ITCSCAN_E_SMALLBUFFER = -1056702437;
 		private const int ERROR_UNSUPPORTED_DEVICE = -9999;
-		private const int ERROR_INVALID_DATA = -9900;
+		internal const int ERROR_INVALID_DATA = -9900;
 		#endregion Constants
 
 		#region Events definition

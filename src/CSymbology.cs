@@ -144,8 +144,8 @@ namespace Intermec.DataCollection2
         {
             int codeSize = 2;
             byte[] retBuf = new byte[codeSize];
-            retBuf[0] = Convert.ToByte (0x40);
-            retBuf[1] = Convert.ToByte (3);
+            retBuf[0] = 0x40;
+            retBuf[1] = 3;
 
             MyHelper.BCResult = DllImportWrapper.ITCSCAN_ControlCommandSettings (symbologyHandle, retBuf, codeSize);
         }
@@ -157,8 +157,8 @@ namespace Intermec.DataCollection2
         {
             int codeSize = 2;
             byte[] retBuf = new byte[codeSize];
-            retBuf[0] = Convert.ToByte(0x40);
-            retBuf[1] = Convert.ToByte(6);
+            retBuf[0] = 0x40;
+            retBuf[1] = 6;
 
             MyHelper.BCResult = DllImportWrapper.ITCSCAN_ControlCommandSettings (symbologyHandle, retBuf, codeSize);
         }
@@ -175,7 +175,7 @@ namespace Intermec.DataCollection2
             byte[] cbvalue = new byte[1];
             if (inValue.Length > 1)
             {
-                MyHelper.BCResult = -9900;
+                MyHelper.BCResult = BarcodeReader.ERROR_INVALID_DATA;
             }
             else if (inValue.Length == 0)
             {
@@ -1079,7 +1079,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(KoreanPostHandle, (byte)GID.KoreanPost, (byte)FID.LengthL1, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -1095,9 +1095,9 @@ namespace Intermec.DataCollection2
             {
                 get
                 {
-                    int retbytevalue = 0;
-                    BarcodeReader.ReadConfigInfo(KoreanPostHandle, (byte)GID.KoreanPost, (byte)FID.LengthL2, ref retbytevalue);
-                    return (int)retbytevalue;
+                    int retValue = 0;
+                    BarcodeReader.ReadConfigInfo(KoreanPostHandle, (byte)GID.KoreanPost, (byte)FID.LengthL2, ref retValue);
+                    return retValue;
                 }
                 set
                 {
@@ -1115,7 +1115,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(KoreanPostHandle, (byte)GID.KoreanPost, (byte)FID.LengthL3, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -1456,7 +1456,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.LengthL1, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -1474,7 +1474,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.LengthL2, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -1492,7 +1492,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(CodabarHandle, (byte)GID.Codabar, (byte)FID.LengthL3, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -1715,7 +1715,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(Code93Handle, (byte)GID.Code93, (byte)FID.LengthL1, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -1733,7 +1733,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(Code93Handle, (byte)GID.Code93, (byte)FID.LengthL2, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -1751,7 +1751,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(Code93Handle, (byte)GID.Code93, (byte)FID.LengthL3, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -1880,13 +1880,13 @@ namespace Intermec.DataCollection2
                 CodeMark = 0x48,
                 TriopticCodeMark = 0x49,
                 CheckDigitVerification = 0x4c,
-                TriopticReadingTolerfance = 0x4f,
+                ReadingTolerance = 0x4f,
                 LengthL1 = 80,
                 LengthL2 = 0x51,
                 LengthL3 = 0x52,
                 LengthMode = 0x53,
                 CheckDigitTransmission = 0x54,
-                TriopticStartStopTransmission = 0x58,
+                StartStopTransmission = 0x58,
                 AcceptedStartCharacter = 0x59,
                 FullASCIIConversion = 90,
                 Append = 0x5e,
@@ -1959,12 +1959,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.TriopticStartStopTransmission, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.StartStopTransmission, ref retValue);
                     return (EStartStopTransmission)retValue;
                 }
                 set
                 {
-                    BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.TriopticStartStopTransmission,
+                    BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.StartStopTransmission,
                               (byte)value);
                 }
             }
@@ -2072,12 +2072,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.TriopticReadingTolerfance, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.ReadingTolerance, ref retValue);
                     return (EReadingTolerance)retValue;
                 }
                 set
                 {
-                    BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.TriopticReadingTolerfance,
+                    BarcodeReader.WriteConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.ReadingTolerance,
                               (byte)value);
                 }
             }
@@ -2115,7 +2115,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.LengthL1, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -2133,7 +2133,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.LengthL2, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -2151,7 +2151,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(Code39Handle, (byte)GID.Code39, (byte)FID.LengthL3, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -2295,7 +2295,7 @@ namespace Intermec.DataCollection2
                 FNC1SeparatorCharacter = 0x59,
                 ISBT_128ConcatenationTransmission = 90,
                 ISBT_128Concatenation = 0x5b,
-                GTINProcessionForGS1_128 = 0x60,
+                GTINProcessingForGS1_128 = 0x60,
                 Code128UDSI = 0xC0,
                 GS1_128UDSI = 0xc1
             }
@@ -2492,7 +2492,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.LengthL1, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -2510,7 +2510,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.LengthL2, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -2528,7 +2528,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.LengthL3, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -2652,12 +2652,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.GTINProcessionForGS1_128, ref retValue);
+                    BarcodeReader.ReadConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.GTINProcessingForGS1_128, ref retValue);
                     return (EGtinCompliant)retValue;
                 }
                 set
                 {
-                    BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.GTINProcessionForGS1_128,
+                    BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.GTINProcessingForGS1_128,
                               (byte)value);
                 }
             }
@@ -2876,7 +2876,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.LengthL1, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -2894,7 +2894,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.LengthL2, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -2912,7 +2912,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(Interleaved2Of5Handle, (byte)GID.Interleaved2Of5, (byte)FID.LengthL3, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -3094,7 +3094,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.LengthL1, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -3112,7 +3112,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.LengthL2, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -3130,7 +3130,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(Matrix2Of5Handle, (byte)GID.Matrix2Of5, (byte)FID.LengthL3, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -3297,7 +3297,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.LengthL1, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -3315,7 +3315,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.LengthL2, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -3333,7 +3333,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(MSIHandle, (byte)GID.MSICode, (byte)FID.LengthL3, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -3523,7 +3523,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.LengthL1, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -3541,7 +3541,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.LengthL2, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -3559,7 +3559,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(PlesseyHandle, (byte)GID.PlesseyCode, (byte)FID.LengthL3, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -3752,7 +3752,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.LengthL1, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -3770,7 +3770,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.LengthL2, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -3788,7 +3788,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(Standard2Of5Handle, (byte)GID.Standard2Of5, (byte)FID.LengthL3, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -3966,7 +3966,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(TelepenHandle, (byte)GID.Telepen, (byte)FID.LengthL1, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -3984,7 +3984,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(TelepenHandle, (byte)GID.Telepen, (byte)FID.LengthL2, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -4002,7 +4002,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(TelepenHandle, (byte)GID.Telepen, (byte)FID.LengthL3, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -4186,7 +4186,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.LengthL1, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -4204,7 +4204,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.LengthL2, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -4222,7 +4222,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(Code11Handle, (byte)GID.Code11, (byte)FID.LengthL3, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -4439,15 +4439,15 @@ namespace Intermec.DataCollection2
                 UPCE1_Activation = 0x4c,
                 UPCA_CheckDigitTransmission = 0x54,
                 UPCE_CheckDigitTransmission = 0x55,
-                ENA8_CheckDigitTransmission = 0x56,
-                ENA13_CheckDigitTransmission = 0x57,
+                EAN8_CheckDigitTransmission = 0x56,
+                EAN13_CheckDigitTransmission = 0x57,
                 UPCA_NumberSystemTransmission = 0x58,
                 UPCE_NumberSystemTransmission = 0x59,
                 UPCA_TransmittedAsEAN13 = 90,
                 UPCE_TransmittedAsUPCA = 0x5b,
                 EAN8_TransmittedAsEAN13 = 0x5c,
                 UPCEan_AddOnDigits = 0x5d,
-                UPCEan_GTINProcessiong = 0x60,
+                UPCEan_GTINProcessing = 0x60,
                 ISMNConversionForEan13 = 0x61,
                 ISSNConversionForEan13 = 0x62,
                 UPCA_UDSI = 0xC0,
@@ -4637,7 +4637,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCEanAddOnDigitSecurity, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {
@@ -4764,12 +4764,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.ENA8_CheckDigitTransmission, ref retValue);
+                    BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.EAN8_CheckDigitTransmission, ref retValue);
                     return (EEan8CheckDigitTrans)retValue;
                 }
                 set
                 {
-                    BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.ENA8_CheckDigitTransmission,
+                    BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.EAN8_CheckDigitTransmission,
                               (byte)value);
                 }
             }
@@ -4779,12 +4779,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.ENA13_CheckDigitTransmission, ref retValue);
+                    BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.EAN13_CheckDigitTransmission, ref retValue);
                     return (EEan13CheckDigitTrans)retValue;
                 }
                 set
                 {
-                    BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.ENA13_CheckDigitTransmission,
+                    BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.EAN13_CheckDigitTransmission,
                               (byte)value);
                 }
             }
@@ -4889,12 +4889,12 @@ namespace Intermec.DataCollection2
                 get
                 {
                     int retValue = 0;
-                    BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCEan_GTINProcessiong, ref retValue);
+                    BarcodeReader.ReadConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCEan_GTINProcessing, ref retValue);
                     return (EGtinCompliant)retValue;
                 }
                 set
                 {
-                    BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCEan_GTINProcessiong,
+                    BarcodeReader.WriteConfigInfo(EANUPCHandle, (byte)GID.EanUPC, (byte)FID.UPCEan_GTINProcessing,
                               (byte)value);
                 }
             }
@@ -5731,7 +5731,7 @@ namespace Intermec.DataCollection2
                 {
                     int retValue = 0;
                     BarcodeReader.ReadConfigInfo(TLC39Handle, (byte)GID.TLC39, (byte)FID.ECISecurity, ref retValue);
-                    return (int)retValue;
+                    return retValue;
                 }
                 set
                 {

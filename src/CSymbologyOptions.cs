@@ -317,7 +317,7 @@ namespace Intermec.DataCollection2
 				set
 				{
 					if (value.Length > 4)
-						MyHelper.BCResult = -9900;
+						MyHelper.BCResult = BarcodeReader.ERROR_INVALID_DATA;
 					BarcodeReader.WriteConfigInfoString(MulticodeHandle, (int)GID.Multicode, (int)FID.BarCodeSeparator, value);
 				}
 			}
