@@ -164,7 +164,7 @@ namespace Intermec.DataCollection2
 			{
 			  MyHelper.BCResult = SCAN_E_ALREADY_OPENED;
 			}
-			if (inputbufferSize < (uint)130)
+			if (inputbufferSize < 130)
 			{
 				MyHelper.BCResult = ITCSCAN_E_UNABLETOALLOCATE;
 			}
@@ -236,12 +236,11 @@ namespace Intermec.DataCollection2
 
 protected override void Dispose(bool disposing)
     {
-      int retValue = -1;
 		if (disposing)
       {
         if (bcrInstanceHandle != 0)
         {
-				retValue = DllImportWrapper.ITCSCAN_Close(bcrInstanceHandle);
+				DllImportWrapper.ITCSCAN_Close(bcrInstanceHandle);
         }
 	      }
       try
@@ -270,30 +269,30 @@ protected override void Dispose(bool disposing)
 			IntPtr objBarcode;
 			IntPtr scanErrData;
 			IntPtr scanNotification;
-			int type=0;
+			int msgType=0;
 			int retResult = 0;
-			int comErr = 0;
+			int msgData = 0;
 			while (retResult == 0 && bcrInstanceHandle!=0)
 			{
-				retResult = DllImportWrapper.ITCSCAN_GetBarcodeMessage(bcrInstanceHandle,ref type,ref comErr);
+				retResult = DllImportWrapper.ITCSCAN_GetBarcodeMessage(bcrInstanceHandle,ref msgType,ref msgData);
 
 				if (retResult != 0)
 				{
 					return;
 				}
 
-				switch (type)
+				switch (msgType)
 				{
 					case (int)MSG_BARCODEDATA_READ:
-				  objBarcode = new IntPtr(comErr);
+				  objBarcode = new IntPtr(msgData);
 						SendScanGetData(objBarcode);
 						break;
 					case (int)MSG_SCANNER_NOTIFY:
-				  scanNotification = new IntPtr(comErr);
+				  scanNotification = new IntPtr(msgData);
 						SendScanNotificationData(scanNotification);
 						break;
 					case (int)MSG_BARCODEDATA_ERROR:
-						scanErrData = new IntPtr(comErr);
+						scanErrData = new IntPtr(msgData);
 						SendScanError(scanErrData);
 						break;
 				}
@@ -304,22 +303,20 @@ protected override void Dispose(bool disposing)
 		{
 			Byte[] decodedData = new Byte[BCDataBufferSize];
 			Int32 decodedByteLength = 0;
-			int pulFlag = 0;
-			int barcodeTypeID = 0;
+			int dataType = 0;
 			int symbologyId = 0;
+			int portId = 0;
 
 			if (barcodeReadHandler != null || noBarcodeReadHandler != null)
 			{
 				try
 				{
-					StringBuilder decodedString = new StringBuilder(300);
-					int stringBuilderCapacity = 200;
-					StringBuilder symbologyType = new StringBuilder(stringBuilderCapacity);
-					int stringBuilderCapacity1 = 200;
-					StringBuilder barcodeCategory = new StringBuilder(stringBuilderCapacity1);
+					StringBuilder symbologyName = new StringBuilder(300);
+					StringBuilder portName = new StringBuilder(200);
+					StringBuilder portDeviceType = new StringBuilder(200);
 
 					DllImportWrapper.ITCSCAN_GetScannedDataValues(objBarcode,
-						decodedData, ref decodedByteLength, ref pulFlag, ref barcodeTypeID, decodedString, ref symbologyId, symbologyType, barcodeCategory);
+						decodedData, ref decodedByteLength, ref dataType, ref symbologyId, symbologyName, ref portId, portName, portDeviceType);
 					if (decodedByteLength > 0)
 					{
 						String baseString = System.Text.Encoding.ASCII.GetString(decodedData, 0, decodedByteLength);
@@ -329,11 +326,8 @@ protected override void Dispose(bool disposing)
 							{
 								if (noBcReadArgs == null)
 								{
-									string cocErrorNumber = string.Empty;
-									int numericalErrorNumber = 0;
-									cocErrorNumber = "No barcode data was read";
-									noBcReadArgs = new NoBarcodeReadEventArgs(numericalErrorNumber, cocErrorNumber, baseString, symbologyId, 
-										symbologyType.ToString(), barcodeCategory.ToString());
+									noBcReadArgs = new NoBarcodeReadEventArgs(0, "No barcode data was read", baseString, portId, 
+										portName.ToString(), portDeviceType.ToString());
 								}
 								try
 								{
@@ -346,8 +340,8 @@ protected override void Dispose(bool disposing)
 						}
 						else
 						{
-							bcArgs = new BarcodeReadEventArgs(decodedData, decodedByteLength, baseString, pulFlag, 
-								barcodeTypeID, decodedString.ToString(), symbologyId, symbologyType.ToString(), barcodeCategory.ToString());
+							bcArgs = new BarcodeReadEventArgs(decodedData, decodedByteLength, baseString, dataType, 
+								symbologyId, symbologyName.ToString(), portId, portName.ToString(), portDeviceType.ToString());
 							if (bcrFormsCtrl == null)
 							{
 								BarcodeReadEvent(this, bcArgs);
@@ -393,22 +387,22 @@ protected override void Dispose(bool disposing)
 
 		private unsafe void SendScanNotificationData(IntPtr ptrNotify)
 		{
-			int notificationType = 0;
-			int notifyValue = 0;
-			StringBuilder nKeyCode = new StringBuilder(100);
-			StringBuilder nPortName = new StringBuilder(100);
-			StringBuilder nPortState = new StringBuilder(100);
-			DllImportWrapper.ITCSCAN_GetNotificationValues(ptrNotify, &notificationType,
-				nKeyCode, nPortName, &notifyValue, nPortState);
+			int portId = 0;
+			int portStateId = 0;
+			StringBuilder portName = new StringBuilder(100);
+			StringBuilder portDeviceType = new StringBuilder(100);
+			StringBuilder portStateName = new StringBuilder(100);
+			DllImportWrapper.ITCSCAN_GetNotificationValues(ptrNotify, &portId,
+				portName, portDeviceType, &portStateId, portStateName);
 
 			if (scannerNotifyHandler != null)
 			{
 				try
 				{
-					if (notificationType > 0)
+					if (portId > 0)
 					{
-						notifyArgs = new ScannerNotifyEventArgs(notificationType, nKeyCode.ToString(),
-							nPortName.ToString(), notifyValue, nPortState.ToString());
+						notifyArgs = new ScannerNotifyEventArgs(portId, portName.ToString(),
+							portDeviceType.ToString(), portStateId, portStateName.ToString());
 						if (bcrFormsCtrl == null)
 						{
 							ScannerNotifyEvent(this, notifyArgs);
@@ -449,20 +443,19 @@ protected override void Dispose(bool disposing)
 				// delegate intance not yet created
 				if (bcErrArgs == null)
 				{
-					String btErrorNumber;
-					int numericalErrorNumber = 0;
-					numericalErrorNumber = (int)ReadDataPtr;
+					String errorMessage;
+					int numericalErrorNumber = (int)ReadDataPtr;
 					if (numericalErrorNumber == ITCSCAN_E_SMALLBUFFER)
 					{
-						btErrorNumber = "Can't process request, insufficient response buffer size. COM Error = " + numericalErrorNumber.ToString("X");
+						errorMessage = "Can't process request, insufficient response buffer size. COM Error = " + numericalErrorNumber.ToString("X");
 					}
 					else
 					{
-						btErrorNumber = "Barcode read error. COM Error = "+ numericalErrorNumber.ToString("X");
+						errorMessage = "Barcode read error. COM Error = "+ numericalErrorNumber.ToString("X");
 					}
 
 					// Initialize the create the instance and assign it to the local variable.
-					bcErrArgs = new BarcodeReadErrorEventArgs(numericalErrorNumber, btErrorNumber);
+					bcErrArgs = new BarcodeReadErrorEventArgs(numericalErrorNumber, errorMessage);
 				}
 
 				try
@@ -538,9 +531,9 @@ protected override void Dispose(bool disposing)
 				}
 				byte byValue;
 				if (value == true)
-					byValue = (byte) 1;
+					byValue = 1;
 				else
-					byValue = (byte) 0;
+					byValue = 0;
 
 				BarcodeReader.WriteConfigInfo(bcrInstanceHandle, 0x70, 0x41, byValue);
 			
@@ -617,8 +610,7 @@ protected override void Dispose(bool disposing)
 				int nSize = 255;
 				StringBuilder lpFilterGrid = new StringBuilder(nSize);
 				MyHelper.BCResult = DllImportWrapper.ITCSCAN_GetFilterGrid(bcrInstanceHandle, lpFilterGrid, ref nSize);
-				string returnValue = lpFilterGrid.ToString();
-				return returnValue;
+				return lpFilterGrid.ToString();
 
 			}
 			set
@@ -660,11 +652,9 @@ protected override void Dispose(bool disposing)
 				{		   
 					MyHelper.BCResult = SCAN_E_INVALIDHANDLE;
 				}
-				bool returnValue = false;
 				bool booleanValue = false;
 				MyHelper.BCResult = DllImportWrapper.ITCSCAN_GetNoBarcodeReadEventStatus(bcrInstanceHandle, ref booleanValue);
-				returnValue = booleanValue;
-				return returnValue;
+				return booleanValue;
 
 			}
 			set
@@ -705,7 +695,7 @@ protected override void Dispose(bool disposing)
 				int iOutNumCharacters = 0;
 				glReturn = DllImportWrapper.ITCSCAN_GetViewFinderAttribute(
 					bcrInstanceHandle, 
-					(int)ViewFinderAtrributeID.Enable, 
+					(int)ViewFinderAttributeID.Enable, 
 					InOutBuffer, capacity, ref iOutNumCharacters);
 
 				if (glReturn != 0)
@@ -740,9 +730,9 @@ protected override void Dispose(bool disposing)
 				}
 
 				int glReturn = 0;
-				string pClsid = value.ToString();
-				StringBuilder pInBuffer = new StringBuilder(pClsid);
-				glReturn = DllImportWrapper.ITCSCAN_SetViewFinderAttribute(bcrInstanceHandle, (int)ViewFinderAtrributeID.Enable, pInBuffer);
+				string attribValue = value.ToString();
+				StringBuilder pInBuffer = new StringBuilder(attribValue);
+				glReturn = DllImportWrapper.ITCSCAN_SetViewFinderAttribute(bcrInstanceHandle, (int)ViewFinderAttributeID.Enable, pInBuffer);
 				if (glReturn != 0)
 				{
 					MyHelper.bcmessage = "Failed on set ViewFinderEnable";
@@ -783,11 +773,11 @@ protected override void Dispose(bool disposing)
 				MyHelper.BCResult = ERROR_INVALID_DATA;
 			}
 
-			string pClsid = leftPosition + "," + topPositon + "," 
+			string attribValue = leftPosition + "," + topPositon + "," 
 				+ rightPosition + "," + bottomPosition;
 			int glReturn = 0;
-			StringBuilder pInBuffer = new StringBuilder(pClsid);
-			glReturn = DllImportWrapper.ITCSCAN_SetViewFinderAttribute(bcrInstanceHandle, (int)ViewFinderAtrributeID.Coordinate, pInBuffer);
+			StringBuilder pInBuffer = new StringBuilder(attribValue);
+			glReturn = DllImportWrapper.ITCSCAN_SetViewFinderAttribute(bcrInstanceHandle, (int)ViewFinderAttributeID.Coordinate, pInBuffer);
 			if (glReturn != 0)
 			{
 				MyHelper.bcmessage = "Failed on SetViewFinderCoordinates.";
@@ -816,7 +806,7 @@ protected override void Dispose(bool disposing)
 			int iOutNumCharacters = 0;
 			glReturn = DllImportWrapper.ITCSCAN_GetViewFinderAttribute(
 				bcrInstanceHandle, 
-				(int)ViewFinderAtrributeID.Coordinate, 
+				(int)ViewFinderAttributeID.Coordinate, 
 				InOutBuffer, capacity, ref iOutNumCharacters);
 
 			if (glReturn != 0)
@@ -829,7 +819,7 @@ protected override void Dispose(bool disposing)
 			return ViewFinderCoordinates;
 		}
 
-		private enum ViewFinderAtrributeID
+		private enum ViewFinderAttributeID
 		{
 			Enable = 15,
 			Coordinate = 16
@@ -1079,8 +1069,7 @@ protected override void Dispose(bool disposing)
 			cmd[1] = FID;
 			cmd[2] = 0x00; //this byte should be set as 0 all the time
 			cmd[3] = (byte)lengthString;
-			byte [] ByteStr = new byte[lengthString];
-			ByteStr = Encoding.ASCII.GetBytes(InStrValue);
+			byte [] ByteStr = Encoding.ASCII.GetBytes(InStrValue);
 			ByteStr.CopyTo(cmd,4);
 
 			MyHelper.BCResult = DllImportWrapper.ITCSCAN_SetConfigInfo(pHandle, cmd, cmdSize);

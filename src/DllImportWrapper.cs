@@ -116,7 +116,7 @@ namespace Intermec.DataCollection2
     [DllImport("ITCScan2.DLL", EntryPoint = "ITCSCAN_Open", CharSet = CharSet.Unicode)]
     internal static extern int ITCSCAN_Open(
       ref int myHandle,
-      StringBuilder ImageSource,
+      StringBuilder ScannerName,
       uint bufferSize);
 
     [DllImport("ITCScan2.DLL", EntryPoint = "ITCSCAN_Close", CharSet = CharSet.Unicode)]

@@ -3,7 +3,7 @@ using System;
 namespace Intermec.DataCollection2 {
     internal class MyHelper {
 
-        const string INTERMEC_CAB_VERSON_PATH = @"\Software\Intermec\Version";
+        const string INTERMEC_CAB_VERSION_PATH = @"\Software\Intermec\Version";
         const string DCE_DRIVERS_PATH = "DCEDrivers";
 
         #region Methods
@@ -12,7 +12,7 @@ namespace Intermec.DataCollection2 {
             Microsoft.Win32.RegistryKey hKey = null;
             object keyValue = null;
 
-            hKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(INTERMEC_CAB_VERSON_PATH);
+            hKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(INTERMEC_CAB_VERSION_PATH);
 
             if (hKey == null) {
                 retValue = null;
@@ -219,7 +219,7 @@ namespace Intermec.DataCollection2 {
 
             if (value < min || value > max) {
                 retValue = false;
-                throw new ArgumentException(String.Concat("Invalid Input Exception - Property Name: " + PropertieName + ", allowed value: " + min.ToString() + " - " + max.ToString() + ", current Value: " + value.ToString()));
+                throw new ArgumentException("Invalid Input Exception - Property Name: " + PropertieName + ", allowed value: " + min.ToString() + " - " + max.ToString() + ", current Value: " + value.ToString());
             }
 
             return retValue;
