@@ -5777,7 +5777,7 @@ namespace Intermec.DataCollection2
         }
         #endregion
 
-        #region CGSI
+        #region CGs1DataBarOmniDirectional
         public class CGs1DataBarOmniDirectional
         {
             public enum EEnable : int
@@ -5859,7 +5859,7 @@ namespace Intermec.DataCollection2
         }
         #endregion
 
-        #region CGSL
+        #region CGs1DataBarLimited
         public class CGs1DataBarLimited
         {
             public enum EEnable : int
@@ -5940,7 +5940,7 @@ namespace Intermec.DataCollection2
         }
         #endregion
 
-        #region CGSE
+        #region CGs1DataBarExpanded
         public class CGs1DataBarExpanded
         {
             public enum EEnable : int
