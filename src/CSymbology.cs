@@ -2601,6 +2601,8 @@ namespace Intermec.DataCollection2
                 {
                     byte[] cbvalue = new byte[value.Length];
                     cbvalue = Encoding.ASCII.GetBytes(value);
+                    if (cbvalue.Length == 0)
+                        cbvalue = Encoding.ASCII.GetBytes("\0");
 
                     BarcodeReader.WriteConfigInfo(Code128Handle, (byte)GID.Code128, (byte)FID.FNC1SeparatorCharacter,
                               cbvalue[0]);

@@ -20,6 +20,7 @@ namespace Intermec.DataCollection2 {
             }
 
             keyValue = hKey.GetValue(DCE_DRIVERS_PATH);
+            hKey.Close();
 
             if (keyValue == null) {
                 retValue = null;
